@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel.Composition;
+using BRIVANEX.ClaimantWebService.Messages;
+using BRIVANEX.ClaimantWebService.Processors;
+using DALNOVAN.Integration.Servicebus.Core;
+using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
+
+namespace BRIVANEX.ClaimantWebService.MessageHandler
+{
+  /// <summary>
+  /// MEF picks this handler for messages whose MessageType is
+  /// "VIMTfednpctpfindDenialsByPtcpntIdRequest". That string must match the request type the bus
+  /// sends.
+  /// </summary>
+  [ExportMetadata("MessageType", "VIMTfednpctpfindDenialsByPtcpntIdRequest")]
+  [Export(typeof(IMessageHandler))]
+public class VIMTfednpctpfindDenialsByPtcpntIdMessageHandler : RequestResponseHandler
+    {
+        public override IMessageBase HandleRequestResponse(object message)
+        {
+            VIMTfednpctpfindDenialsByPtcpntIdRequest request;
+
+            try
+            {
+                LogMessageReceipt(message);
+                var processor=new findDenialsByPtcpntIdProcessor();
+                
+                return processor.Execute((VIMTfednpctpfindDenialsByPtcpntIdRequest) message);
+            }
+            catch (Exception ex)
+            {
+                
+                // The message must be this request type, because the cast is repeated here to get
+                // the organisation and user for the log.
+                request = (VIMTfednpctpfindDenialsByPtcpntIdRequest)message;
+
+                LogHelper.LogError(request.OrganizationName, request.UserId,
+                    "findDenialsByPtcpntIdMessageHandler.HandleRequestResponse", ex);
+
+                // The original exception stays as InnerException, and its message gets the handler
+                // name in front.
+                throw new Exception(string.Format("VIMTfednpctpfindDenialsByPtcpntIdMessageHandler Error: {0}", ex.Message), ex);
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using DALNOVAN.Integration.Servicebus.Core;
+using BRIVANEX.ClaimManagementService.Processors;
+using System.ComponentModel.Composition;
+using BRIVANEX.ClaimManagementService.Messages;
+using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
+
+namespace BRIVANEX.ClaimManagementService.MessageHandler
+{
+    /// <summary>
+    /// 	Handler class for incoming findClaimLevelSuspense request messages.
+    /// </summary>
+    [Export(typeof(DALNOVAN.Integration.Servicebus.Core.IMessageHandler))]
+    [ExportMetadata("MessageType", "VIMTfclmlvlSuspfindClaimLevelSuspenseRequest")]
+    public class VIMTfclmlvlSuspfindClaimLevelSuspenseMessageHandler : RequestResponseHandler
+    {
+
+        #region interface of DALNOVAN.Integration.Servicebus.Core.RequestResponseHandler
+
+
+
+        /// <summary>
+        /// HandleRequestResponse method to Handle the Request and return responses.
+        /// </summary>
+        /// <param name="message"></param>
+        /// <returns></returns>
+        public override IMessageBase HandleRequestResponse(object message)
+        {
+            // Any failure in logging receipt, building the processor or processing, including a
+            // wrong message type, goes to the catch below.
+            try
+            {
+                // log the message
+                base.LogMessageReceipt(message);
+
+                // Instantiate the Processor and pass the message to the Execute method of the processor
+                findClaimLevelSuspenseProcessor doProcessing = new findClaimLevelSuspenseProcessor();
+
+                #region Method to Process the message object.
+
+                // Process the Request Message object 
+                return doProcessing.Execute((VIMTfclmlvlSuspfindClaimLevelSuspenseRequest)message);
+
+                #endregion
+
+            }
+            catch (Exception exc)
+            {
+
+                // This cast throws InvalidCastException when the message is not this request type,
+                // and that replaces the original exception.
+                VIMTfclmlvlSuspfindClaimLevelSuspenseRequest req = (VIMTfclmlvlSuspfindClaimLevelSuspenseRequest)message;
+                // Logs to the CRM log under the request's organisation and user before raising
+                // again.
+                LogHelper.LogError(req.OrganizationName, req.UserId, "findClaimLevelSuspenseMessageHandler.HandleRequestResponse", exc);
+                // The original exception is kept as InnerException; only its message is copied
+                // into the new text.
+                throw new Exception(string.Format("VIMTfclmlvlSuspfindClaimLevelSuspenseMessageHandler Error: {0}", exc.Message), exc);
+            }
+        }
+
+        #endregion
+
+    }
+}
