@@ -3,6 +3,7 @@ namespace BRIVANEX.RatingWebService.Services
     using System;
     using System.Configuration;
     using DALNOVAN.Integration.Servicebus.Core;
+    using ConfigurationLocation = DALNOVAN.Integration.Servicebus.Core.ConfigurationLocation;
     /// <summary>
     /// The config file for Reading service configuration from Web.Config file
     /// </summary>

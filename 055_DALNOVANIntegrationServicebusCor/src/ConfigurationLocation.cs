@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 
 namespace DALNOVAN.Integration.Servicebus.Core
@@ -6,12 +7,12 @@ namespace DALNOVAN.Integration.Servicebus.Core
     public static class ConfigurationLocation
     {
         /// <summary>
-        /// Returns everything before the last backslash, so "C:\app\bin\x.dll" gives "C:\app\bin".
-        /// A path with no backslash makes LastIndexOf return -1 and Substring throw.
+        /// Returns everything before the last path separator, so "C:\app\bin\x.dll" gives "C:\app\bin".
+        /// A path with no separator makes LastIndexOfAny return -1 and Substring throw.
         /// </summary>
         public static string StripFileNameFromPath(string path)
         {
-            return path.Substring(0, path.LastIndexOf(@"\", StringComparison.Ordinal));
+            return path.Substring(0, path.LastIndexOfAny(new[] {'\\', '/'}));
         }
 
         public static string ConfigFilePath
@@ -19,7 +20,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
             get
             {
                 var basePath = StripFileNameFromPath(Assembly.GetExecutingAssembly().Location);
-                return string.Format(@"{0}\BRIVANEX.Config", basePath);
+                return Path.Combine(basePath, "BRIVANEX.Config");
             }
         }
 
@@ -30,7 +31,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
         public static string GetConfigFilePath(string organizationName)
         {
             var basePath = StripFileNameFromPath(Assembly.GetExecutingAssembly().Location);
-            return string.Format(@"{0}\BRIVANEX.{1}.Config", basePath, organizationName);
+            return Path.Combine(basePath, string.Format("BRIVANEX.{0}.Config", organizationName));
         }
 
         public static string ConfigDefiningAssemblyPath

@@ -25,7 +25,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
             // null instead of throwing.
             if( t == null) return null;
 
-            var ser = new XmlSerializer(t);
+            var ser = new System.Xml.Serialization.XmlSerializer(t);
             var reader = new XmlNodeReader(section);
 
             return ser.Deserialize(reader);

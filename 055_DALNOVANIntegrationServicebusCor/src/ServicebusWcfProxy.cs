@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel.Channels;
 using System.Threading.Tasks;
 using DALNOVAN.Integration.Servicebus.Core;
-using DALNOVAN.Integration.Servicebus.Models;
 
 namespace DALNOVAN.Integration.Servicebus.Core
 {
@@ -44,6 +43,11 @@ namespace DALNOVAN.Integration.Servicebus.Core
             };
         
             return binding;
+        }
+
+        protected override void ConfigureChannelFactory()
+        {
+            InnerChannelFactory.Endpoint.Contract.UseKnownTypesForInterfaceParts();
         }
 
         protected override System.ServiceModel.EndpointAddress GetEndpointAddress()
@@ -106,14 +110,14 @@ namespace DALNOVAN.Integration.Servicebus.Core
             return await NetworkCallManager.Execute(() => Task.Factory.StartNew(() => InnerChannel.SendReceive(messageWcf)));
         }
 
-        private static void ExecOneWayMessage(IServicebusMessageWcf messageWcf)
+        internal static void ExecOneWayMessage(IServicebusMessageWcf messageWcf)
         {
             var messageHandler = GetMessageHandler(messageWcf);
             var messageLocal = messageWcf.GetUntypedMessage();
             messageHandler.Handle(messageLocal);
         }
 
-        private static IServicebusMessageWcf ExecTwoWayMessage(IServicebusMessageWcf messageWcf)
+        internal static IServicebusMessageWcf ExecTwoWayMessage(IServicebusMessageWcf messageWcf)
         {
             var messageHandler = GetMessageHandler(messageWcf);
             var messageLocal = messageWcf.GetUntypedMessage();

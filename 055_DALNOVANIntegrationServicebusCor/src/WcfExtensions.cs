@@ -1,5 +1,7 @@
 using System.IO;
+using System.Linq;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using System.Xml;
 using DALNOVAN.Integration.Servicebus.Core;
 
@@ -39,5 +41,23 @@ namespace DALNOVAN.Integration.Servicebus.Core
             return message;
         }
 
+    
+        /// <summary>
+        /// Mono's formatters ignore an operation's known types, so a part declared as an interface
+        /// is given the one known type that implements it.
+        /// </summary>
+        public static void UseKnownTypesForInterfaceParts(this ContractDescription contract)
+        {
+            foreach (var operation in contract.Operations)
+            {
+                var parts = operation.Messages.SelectMany(message => message.Body.Parts.Concat(new[] {message.Body.ReturnValue}));
+                foreach (var part in parts.Where(part => part != null && part.Type.IsInterface))
+                {
+                    var knownTypes = operation.KnownTypes.Where(part.Type.IsAssignableFrom).ToList();
+                    if (knownTypes.Count == 1)
+                        part.Type = knownTypes[0];
+                }
+            }
+        }
     }
 }
