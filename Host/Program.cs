@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using System.Threading;
@@ -10,8 +11,9 @@ using DALNOVAN.Integration.Servicebus.Core.Wcf;
 namespace Backend.Host
 {
     /// <summary>
-    /// Opens every service that App.config lists under system.serviceModel/services and runs until
-    /// stopped (Ctrl+C or a kill).
+    /// Opens every service that App.config lists under system.serviceModel/services (classes of
+    /// this program or of the Backend library) and runs until stopped (Ctrl+C or a kill). The
+    /// stand-ins program in stubs/ is built from this file too.
     /// </summary>
     public static class Program
     {
@@ -21,7 +23,7 @@ namespace Backend.Host
             var services = (ServicesSection)ConfigurationManager.GetSection("system.serviceModel/services");
             foreach (ServiceElement service in services.Services)
             {
-                var serviceType = typeof(ServicebusService).Assembly.GetType(service.Name, true);
+                var serviceType = Assembly.GetEntryAssembly().GetType(service.Name) ?? typeof(ServicebusService).Assembly.GetType(service.Name, true);
                 var host = new ServiceHost(serviceType);
                 // Mono's configuration does not read contentTypeMapper (REST bodies are raw
                 // streams), and its formatters ignore the contracts' known types.

@@ -1,7 +1,7 @@
 using System;
-using RENVADEX.CRM.SDK.Core;
+using CRM007.CRM.SDK.Core;
 using DALNOVAN.Integration.Servicebus.Core;
-using CrmConnection = DALNOVAN.Integration.Servicebus.Core.CrmConnection;
+using CrmConnection = CRM007.CRM.SDK.Core.CrmConnection;
 
 namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
 {
@@ -28,7 +28,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
                 {
                     throw new Exception(string.Format("ConnectionParms was not found for OrganizationProxy {0}", msg.OrgName));
                 }
-                var orgProxy = RENVADEX.CRM.SDK.Core.CrmConnection.Connect(connectionParms, true);
+                var orgProxy = CrmConnection.Connect(connectionParms, true);
                 msg.TargetOrganizationService = orgProxy;
                 msg.TargetOrganizationServiceProxy = orgProxy;
             }

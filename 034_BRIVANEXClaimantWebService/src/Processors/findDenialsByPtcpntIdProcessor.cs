@@ -1,6 +1,5 @@
 using DALNOVAN.Integration.Servicebus.Core;
 using BRIVANEX.ClaimantWebService.Messages;
-using DALNOVAN.Integration.Servicebus.CRM.SDK;
 using BRIVANEX.ClaimantWebService.Services.ClaimantWebService;
 using System;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;

@@ -2,7 +2,6 @@ using BRIVANEX.ClaimantWebService.Services;
 using CRM007.CRM.SDK.Core;
 using Microsoft.Xrm.Sdk.Client;
 using DALNOVAN.Integration.Servicebus.Core;
-using DALNOVAN.Integration.Servicebus.CRM.SDK;
 using cws = BRIVANEX.ClaimantWebService.Services.ClaimantWebService;
 using BRIVANEX.IMS.Configuration;
 using BRIVANEX.ClaimantWebService.Messages;

@@ -6,7 +6,6 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk;
 
 using DALNOVAN.Integration.Servicebus.Core;
-using DALNOVAN.Integration.Servicebus.CRM.SDK;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
 
 using CRM007.CRM.SDK.Core;

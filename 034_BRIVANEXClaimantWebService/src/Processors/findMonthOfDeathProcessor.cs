@@ -8,7 +8,6 @@ using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
 using CRM007.CRM.SDK.Core;
 using Microsoft.Xrm.Sdk;
-using DALNOVAN.Integration.Servicebus.CRM.SDK;
 using Microsoft.Xrm.Sdk.Client;
 
 namespace BRIVANEX.ClaimantWebService.Processors

@@ -7,7 +7,7 @@ using BRIVANEX.DdeftWebService.Services;
 using BRIVANEX.DdeftWebService.Services.Service;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
-using DALNOVAN.Integration.Servicebus.CRM.SDK;
+using CRM007.CRM.SDK.Core;
 
 #endregion
 

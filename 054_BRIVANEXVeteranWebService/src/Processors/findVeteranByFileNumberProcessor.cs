@@ -10,7 +10,6 @@ using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
 using CRM007.CRM.SDK.Core;
 using Microsoft.Xrm.Sdk.Client;
-using DALNOVAN.Integration.Servicebus.CRM.SDK;
 using System.Collections.Generic;
 
 #endregion
