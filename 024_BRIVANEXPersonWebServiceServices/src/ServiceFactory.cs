@@ -2,7 +2,8 @@ using System;
 using System.ServiceModel;
 using Microsoft.Xrm.Sdk;
 using DALNOVAN.Integration.Servicebus.Core;
-using BRIVANEX.PersonWebService.Messages;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Services;
 using BRIVANEX.PersonWebService.Services.PersonWebService;
 
 namespace BRIVANEX.PersonWebService.Services

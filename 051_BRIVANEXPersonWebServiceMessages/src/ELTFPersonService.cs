@@ -76,7 +76,7 @@ namespace BRIVANEX.PersonWebService.Messages
         /// that class.
         /// </summary>
         [DataMemberAttribute()]
-        public HeaderInfo LegacyServiceHeaderInfo { get; set; }
+        public BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderInfo LegacyServiceHeaderInfo { get; set; }
         
         [DataMemberAttribute()]
 		public string branelor_ssn { get; set; }

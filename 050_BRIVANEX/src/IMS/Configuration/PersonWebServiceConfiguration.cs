@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using DALNOVAN.Integration.Servicebus.Core;
+using ConfigurationLocation = DALNOVAN.Integration.Servicebus.Core.ConfigurationLocation;
 
 namespace BRIVANEX.IMS.Configuration
 {
