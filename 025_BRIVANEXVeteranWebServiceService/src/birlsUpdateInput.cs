@@ -110,11 +110,11 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         
         private string eNTITLEMENT_CODEField;
         
-        private birlsUpdateInputFLASH[] fLASHField;
+        private birlsAddInputFLASH[] fLASHField;
         
         private string fLASH_TAGField;
         
-        private birlsUpdateInputFOLDER[] fOLDERField;
+        private birlsAddInputFOLDER[] fOLDERField;
         
         private string fOLDER_TAGField;
         
@@ -216,7 +216,7 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         
         private string rECORD_INDField;
         
-        private birlsUpdateInputRECURING_DISCLOSURE[] rECURING_DISCLOSUREField;
+        private birlsAddInputRECURING_DISCLOSURE[] rECURING_DISCLOSUREField;
         
         private string rEENLISTED_INDField;
         
@@ -226,9 +226,9 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         
         private string sEPARATION_PAYField;
         
-        private birlsUpdateInputSERVICE[] sERVICEField;
+        private birlsAddInputSERVICE[] sERVICEField;
         
-        private birlsUpdateInputSERVICEDIAGNOSTICS[] sERVICEDIAGNOSTICSField;
+        private birlsAddInputSERVICEDIAGNOSTICS[] sERVICEDIAGNOSTICSField;
         
         private string sERVICE_TAGField;
         
@@ -862,7 +862,7 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FLASH", Order=51, Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public birlsUpdateInputFLASH[] FLASH {
+        public birlsAddInputFLASH[] FLASH {
             get {
                 return this.fLASHField;
             }
@@ -884,7 +884,7 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FOLDER", Order=53, Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public birlsUpdateInputFOLDER[] FOLDER {
+        public birlsAddInputFOLDER[] FOLDER {
             get {
                 return this.fOLDERField;
             }
@@ -1445,7 +1445,7 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("RECURING_DISCLOSURE", Order=104, Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public birlsUpdateInputRECURING_DISCLOSURE[] RECURING_DISCLOSURE {
+        public birlsAddInputRECURING_DISCLOSURE[] RECURING_DISCLOSURE {
             get {
                 return this.rECURING_DISCLOSUREField;
             }
@@ -1500,7 +1500,7 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SERVICE", Order=109, Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public birlsUpdateInputSERVICE[] SERVICE {
+        public birlsAddInputSERVICE[] SERVICE {
             get {
                 return this.sERVICEField;
             }
@@ -1511,7 +1511,7 @@ namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SERVICEDIAGNOSTICS", Order=110, Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public birlsUpdateInputSERVICEDIAGNOSTICS[] SERVICEDIAGNOSTICS {
+        public birlsAddInputSERVICEDIAGNOSTICS[] SERVICEDIAGNOSTICS {
             get {
                 return this.sERVICEDIAGNOSTICSField;
             }

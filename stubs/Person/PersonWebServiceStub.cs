@@ -11,7 +11,6 @@ using BRIVANEX.PersonWebService.Services.PersonWebService;
 
 namespace Backend.Stubs.Person
 {
-    [DispatchByBodyElement]
     public class PersonWebServiceStub : PersonWebService
     {
         private static readonly List<personDTO> Persons = Load();

@@ -4,6 +4,7 @@ namespace BRIVANEX.VeteranWebService.Processors {
     using System;
     using System.Linq;
     using BRIVANEX.VeteranWebService.Messages;
+    using BRIVANEX.VeteranWebService.Services;
     using System.Diagnostics;
     using System.Collections.Generic;
     using System.ComponentModel.Composition;

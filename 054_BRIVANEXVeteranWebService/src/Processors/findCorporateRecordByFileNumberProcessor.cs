@@ -88,14 +88,14 @@ namespace BRIVANEX.VeteranWebService.Processors
 
                         if (request.LegacyServiceHeaderInfo == null)
                         {
-                            VetRecordService.VetRecordService service =
+                            VetRecordService service =
                                 ServiceFactory.GetVetRecordService(serviceProxy, request.UserId);
 
                             serviceResponse = service.findCorporateRecordByFileNumber(serviceRequest);
                         }
                         else
                         {
-                            VetRecordService.VetRecordService service =
+                            VetRecordService service =
                                 ServiceFactory.GetVetRecordService(request.LegacyServiceHeaderInfo);
 
                             serviceResponse = service.findCorporateRecordByFileNumber(serviceRequest);

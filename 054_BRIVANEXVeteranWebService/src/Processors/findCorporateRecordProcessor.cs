@@ -100,14 +100,14 @@ namespace BRIVANEX.VeteranWebService.Processors
 
                             if (request.LegacyServiceHeaderInfo == null)
                             {
-                                VetRecordService.VetRecordService service =
+                                VetRecordService service =
                                     ServiceFactory.GetVetRecordService(serviceProxy, request.UserId);
 
                                 serviceResponse = service.findCorporateRecord(serviceRequest);
                             }
                             else
                             {
-                                VetRecordService.VetRecordService service =
+                                VetRecordService service =
                                     ServiceFactory.GetVetRecordService(request.LegacyServiceHeaderInfo);
 
                                 serviceResponse = service.findCorporateRecord(serviceRequest);

@@ -1,15 +1,18 @@
 // Stand-in helper: routes each request of a stand-in service to the operation named like the
 // request's body element, for contracts whose operations all share the action "" (the remote
-// services' generated contracts); Mono's dispatcher would otherwise select by action only.
+// services' generated contracts); Mono's dispatcher would otherwise select by action only. Given to
+// a stand-in by the behaviorConfiguration "dispatchByBodyElement" of stubs/App.config.
+using System;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 
 namespace Backend.Stubs
 {
-    public class DispatchByBodyElementAttribute : System.Attribute, IServiceBehavior, IDispatchOperationSelector, IDispatchMessageInspector
+    public class DispatchByBodyElementBehavior : IServiceBehavior, IDispatchOperationSelector, IDispatchMessageInspector
     {
         private const string BodyElement = "BodyElement";
 
@@ -23,7 +26,7 @@ namespace Backend.Stubs
             request = buffer.CreateMessage();
             using (var copy = buffer.CreateMessage())
             using (var reader = copy.GetReaderAtBodyContents())
-                request.Properties[BodyElement] = reader.LocalName;
+                request.Properties[BodyElement] = reader.MoveToContent() == System.Xml.XmlNodeType.Element ? reader.LocalName : null;
             return null;
         }
 
@@ -53,6 +56,19 @@ namespace Backend.Stubs
 
         public void Validate(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
         {
+        }
+    }
+
+    public class DispatchByBodyElementExtension : BehaviorExtensionElement
+    {
+        public override Type BehaviorType
+        {
+            get { return typeof(DispatchByBodyElementBehavior); }
+        }
+
+        protected override object CreateBehavior()
+        {
+            return new DispatchByBodyElementBehavior();
         }
     }
 }
