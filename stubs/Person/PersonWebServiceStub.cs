@@ -27,7 +27,7 @@ namespace Backend.Stubs.Person
         {
             var person = Persons.FirstOrDefault(p => p.ssnNbr == request.ssn);
             if (person == null)
-                throw new FaultException(string.Format("No records found for SSN {0}", request.ssn));
+                throw new FaultException<messageFaultInfoBean>(new messageFaultInfoBean(), string.Format("No records found for SSN {0}", request.ssn));
             return new findPersonBySSNResponse {PersonDTO = person};
         }
 
