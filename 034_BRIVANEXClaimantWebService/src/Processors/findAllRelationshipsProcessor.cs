@@ -46,7 +46,7 @@ namespace BRIVANEX.ClaimantWebService.Processors
                 {
                     // Connection settings are looked up by the uppercased organization name. A
                     // null OrganizationName throws here and is reported through the outer catch.
-                    crmConnectionParms = DALNOVAN.Integration.Servicebus.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                    crmConnectionParms = CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                     if (crmConnectionParms == null)
                     {
                         throw new Exception(string.Format("ConnectionParms was not found for OrganizationProxy {0}", request.OrganizationName));

@@ -1,10 +1,10 @@
 using System;
 using DALNOVAN.Integration.Servicebus.Core;
 
-namespace BRIVANEX.VELLENO.Configuration
+namespace BRIVANEX.IMS.Configuration
 {
     /// <summary>
-    /// Settings section read per organisation. The property name VELLENO must match the setting
+    /// Settings section read per organisation. The property name IMS must match the setting
     /// name in the config file.
     /// </summary>
     public class ClaimantWebServiceConfiguration : ObjectConfigHandler
@@ -38,14 +38,14 @@ namespace BRIVANEX.VELLENO.Configuration
                 if (config == null)
                 {
                     throw new Exception(
-                        "The VELLENO Custom Settings configuration section has not been specified");
+                        "The IMS Custom Settings configuration section has not been specified");
                 }
 
                 return config;
             }
         }
 
-        public bool VELLENO { get; set; }
+        public bool IMS { get; set; }
 
     }
 }
