@@ -64,6 +64,9 @@ namespace DALNOVAN.Integration.Servicebus.Core {
     }
 
     protected override ServiceEndpoint CreateDescription() {
+      // Mono's ChannelFactory<T>(Type) constructor calls this before the fields are set; the
+      // constructors here call it again once they are.
+      if (_ConfigurationPath == null) { return base.CreateDescription(); }
       // While the file is read, any assembly that fails to resolve is answered with this assembly.
       // The handler is removed in finally so it never outlives the call.
       AppDomain.CurrentDomain.AssemblyResolve += ConfigResolveEventHandler;
