@@ -23,6 +23,7 @@ namespace Backend.Tests
         public static void StartServers(TestContext context)
         {
             Start("HostPath", 8701);
+            Start("StubsPath", 8801);
         }
 
         [AssemblyCleanup]

@@ -27,8 +27,10 @@ namespace CRM007.CRM.SDK.Core
                 throw new ArgumentNullException("parms");
 
             var proxy = new OrganizationServiceProxy(new OrganizationServiceConfiguration(new Uri(parms.OrganizationUrl)), new ClientCredentials());
+            // proxy.EnableProxyTypes() accepts only the SDK's own configuration class, so the
+            // behavior it would add is added here.
             if (enableProxyTypes)
-                proxy.EnableProxyTypes();
+                proxy.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new ProxyTypesBehavior());
             return proxy;
         }
 
