@@ -8,7 +8,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using BRIVANEX.ClaimantWebService.Services.ClaimantWebService;
 
-namespace Stubs.Claimant
+namespace Backend.Stubs.Claimant
 {
     /// <summary>
     /// Each veteran of data/claimant.xml carries its file number and participant id and one
