@@ -17,12 +17,19 @@ namespace Backend.Tests
         private const string File1 = "796104437", Ptcpnt1 = "600061742", File2 = "796200001", Ptcpnt2 = "600100200";
 
         private static readonly HeaderInfo Header = new HeaderInfo {StationNumber = "317", LoginName = "U1", ApplicationName = "APP", ClientMachine = "127.0.0.1"};
+        private static readonly Guid CrmUser = new Guid("11111111-1111-1111-1111-111111111111");
 
-        /// <summary>Sends the request of organization DEV with the legacy header; the reply must carry no error.</summary>
-        private static T Send<T>(MessageBase request, string organization = "DEV") where T : class
+        /// <summary>
+        /// Sends the request with the legacy header, or through the CRM path (the seeded CRM user,
+        /// no header); the reply must carry no error.
+        /// </summary>
+        private static T Send<T>(MessageBase request, bool crm = false, string organization = "DEV") where T : class
         {
             request.GetType().GetProperty("OrganizationName").SetValue(request, organization);
-            request.GetType().GetProperty("LegacyServiceHeaderInfo").SetValue(request, Header);
+            if (crm)
+                request.GetType().GetProperty("UserId").SetValue(request, CrmUser);
+            else
+                request.GetType().GetProperty("LegacyServiceHeaderInfo").SetValue(request, Header);
             var response = request.SendReceive<T>();
             Assert.IsFalse((bool)typeof(T).GetProperty("ExceptionOccured").GetValue(response), (string)typeof(T).GetProperty("ExceptionMessage").GetValue(response));
             return response;
@@ -40,14 +47,14 @@ namespace Backend.Tests
         [TestMethod]
         public void FindAllRelationships()
         {
-            var info = Send<VIMTfallrelfindAllRelationshipsResponse>(new VIMTfallrelfindAllRelationshipsRequest {branelor_ptcpntid = Ptcpnt2}).VIMTfallrelreturnclmsInfo;
+            var info = Send<VIMTfallrelfindAllRelationshipsResponse>(new VIMTfallrelfindAllRelationshipsRequest {branelor_ptcpntid = Ptcpnt2}, crm: true).VIMTfallrelreturnclmsInfo;
             CollectionAssert.AreEqual(new[] {"LUIS", "SOFIA"}, info.VIMTfallreldependentsclmsInfo.Select(d => d.branelor_firstName).ToArray());
         }
 
         [TestMethod]
         public void FindAwardAddresses()
         {
-            var awards = Send<VIMTfawdaddfindAwardAddressesResponse>(new VIMTfawdaddfindAwardAddressesRequest {branelor_filenumber = File2}).VIMTfawdaddreturnclmsInfo.VIMTfawdaddawardAddressesclmsInfo;
+            var awards = Send<VIMTfawdaddfindAwardAddressesResponse>(new VIMTfawdaddfindAwardAddressesRequest {branelor_filenumber = File2}, crm: true).VIMTfawdaddreturnclmsInfo.VIMTfawdaddawardAddressesclmsInfo;
             CollectionAssert.AreEqual(new[] {"00", "10"}, awards.Select(a => a.branelor_payeeTypeCode).ToArray());
             Assert.AreEqual("9 ELM CT", awards[1].VIMTfawdaddmailingAddressclmsInfo.branelor_addressLine1);
             Assert.IsNull(awards[1].VIMTfawdaddpaymentAddressclmsInfo);
@@ -56,7 +63,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindAwardMailingAddress()
         {
-            var info = Send<VIMTfawdmaaddfindAwardMailingAddressResponse>(new VIMTfawdmaaddfindAwardMailingAddressRequest {branelor_filenumber = File2, branelor_payeecode = "10"}).VIMTfawdmaaddreturnclmsInfo;
+            var info = Send<VIMTfawdmaaddfindAwardMailingAddressResponse>(new VIMTfawdmaaddfindAwardMailingAddressRequest {branelor_filenumber = File2, branelor_payeecode = "10"}, crm: true).VIMTfawdmaaddreturnclmsInfo;
             Assert.AreEqual("DALLAS", info.branelor_city);
         }
 
@@ -72,7 +79,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindDepositAccount()
         {
-            var info = Send<VIMTfdepaccfindDepositAccountResponse>(new VIMTfdepaccfindDepositAccountRequest {branelor_filenumber = File2, branelor_payeecode = "00"}).VIMTfdepaccreturnclmsInfo;
+            var info = Send<VIMTfdepaccfindDepositAccountResponse>(new VIMTfdepaccfindDepositAccountRequest {branelor_filenumber = File2, branelor_payeecode = "00"}, crm: true).VIMTfdepaccreturnclmsInfo;
             Assert.AreEqual("111000025", info.branelor_routingTransitNbr);
             Assert.AreEqual("Savings", info.branelor_accountTypeName);
         }
@@ -80,7 +87,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindDenialsByPtcpntId()
         {
-            var info = Send<VIMTfednpctpfindDenialsByPtcpntIdResponse>(new VIMTfednpctpfindDenialsByPtcpntIdRequest {branelor_ptcpntid = Ptcpnt2}).VIMTfednpctpreturnclmsInfo;
+            var info = Send<VIMTfednpctpfindDenialsByPtcpntIdResponse>(new VIMTfednpctpfindDenialsByPtcpntIdRequest {branelor_ptcpntid = Ptcpnt2}, crm: true).VIMTfednpctpreturnclmsInfo;
             CollectionAssert.AreEqual(new[] {"5120", "5121"}, info.VIMTfednpctpdenialsclmsInfo.Select(d => d.branelor_rbaId).ToArray());
         }
 
@@ -112,7 +119,7 @@ namespace Backend.Tests
         public void FindGeneralInformationByPtcpntIds()
         {
             var info = Send<VIMTfgenpidfindGeneralInformationByPtcpntIdsResponse>(new VIMTfgenpidfindGeneralInformationByPtcpntIdsRequest
-                {branelor_ptcpntvetid = Ptcpnt2, branelor_ptcpntbeneid = Ptcpnt2, branelor_ptpcntrecipid = Ptcpnt2, branelor_awardtypecd = "CPL"}).VIMTfgenpidreturnclmsInfo;
+                {branelor_ptcpntvetid = Ptcpnt2, branelor_ptcpntbeneid = Ptcpnt2, branelor_ptpcntrecipid = Ptcpnt2, branelor_awardtypecd = "CPL"}, crm: true).VIMTfgenpidreturnclmsInfo;
             Assert.AreEqual("GARCIA", info.branelor_vetLastName);
             Assert.AreEqual("ANA GARCIA", info.VIMTfgenpidawardBenesclmsInfo.Single().branelor_beneName);
         }
@@ -120,7 +127,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindFiduciary()
         {
-            var info = Send<VIMTfidfindFiduciaryResponse>(new VIMTfidfindFiduciaryRequest {branelor_filenumber = File2}).VIMTfidreturnclmsInfo;
+            var info = Send<VIMTfidfindFiduciaryResponse>(new VIMTfidfindFiduciaryRequest {branelor_filenumber = File2}, crm: true).VIMTfidreturnclmsInfo;
             Assert.AreEqual("CARLOS GARCIA", info.branelor_personOrgName);
         }
 
@@ -143,7 +150,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindMilitaryRecordByPtcpntId()
         {
-            var info = Send<VIMTfmirecpicfindMilitaryRecordByPtcpntIdResponse>(new VIMTfmirecpicfindMilitaryRecordByPtcpntIdRequest {branelor_ptcpntid = Ptcpnt2}).VIMTfmirecpicreturnclmsInfo;
+            var info = Send<VIMTfmirecpicfindMilitaryRecordByPtcpntIdResponse>(new VIMTfmirecpicfindMilitaryRecordByPtcpntIdRequest {branelor_ptcpntid = Ptcpnt2}, crm: true).VIMTfmirecpicreturnclmsInfo;
             Assert.AreEqual("Navy", info.VIMTfmirecpicmilitaryPersonToursclmsInfo.Single().branelor_militarySvcBranchTypeName);
             Assert.AreEqual("Gulf War", info.VIMTfmirecpicmilitaryTheatresclmsInfo.Single().branelor_militaryTheatreTypeName);
         }
@@ -151,7 +158,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindMonthOfDeath()
         {
-            var info = Send<VIMTfmodfindMonthOfDeathResponse>(new VIMTfmodfindMonthOfDeathRequest {branelor_filenumber = File2}).VIMTfmodreturnclmsInfo;
+            var info = Send<VIMTfmodfindMonthOfDeathResponse>(new VIMTfmodfindMonthOfDeathRequest {branelor_filenumber = File2}, crm: true).VIMTfmodreturnclmsInfo;
             Assert.AreEqual("AUSTIN", info.branelor_vetCity);
             Assert.AreEqual("N", info.branelor_spouseExistsIndicator);
         }
@@ -176,15 +183,24 @@ namespace Backend.Tests
         [TestMethod]
         public void FindVBMSFlash()
         {
-            var info = Send<VIMTfvbmsflfindVBMSFlashResponse>(new VIMTfvbmsflfindVBMSFlashRequest {branelor_filenumber = File2}).VIMTfvbmsflreturnclmsInfo;
+            var info = Send<VIMTfvbmsflfindVBMSFlashResponse>(new VIMTfvbmsflfindVBMSFlashRequest {branelor_filenumber = File2}, crm: true).VIMTfvbmsflreturnclmsInfo;
             Assert.AreEqual("Priority Processing", info.branelor_flashName);
         }
 
         [TestMethod]
         public void FindPOA()
         {
-            var info = Send<VIMTpoafindPOAResponse>(new VIMTpoafindPOARequest {branelor_filenumber = File2}).VIMTpoareturnclmsInfo;
+            var info = Send<VIMTpoafindPOAResponse>(new VIMTpoafindPOARequest {branelor_filenumber = File2}, crm: true).VIMTpoareturnclmsInfo;
             Assert.AreEqual("074", info.branelor_personOrganizationCode);
+        }
+
+        [TestMethod]
+        public void FindMailingAddressOfAnImsOrganizationReadsTheCrmView()
+        {
+            var info = Send<VIMTfmaaddfindMailingAddressResponse>(new VIMTfmaaddfindMailingAddressRequest {branelor_filenumber = File2, branelor_payeecode = "00"}, true, "IMSDEV").VIMTfmaaddreturnclmsInfo;
+            Assert.AreEqual("2 SAMPLE RD", info.branelor_addressLine1);
+            var none = Send<VIMTfmaaddfindMailingAddressResponse>(new VIMTfmaaddfindMailingAddressRequest {branelor_filenumber = File2, branelor_payeecode = "99"}, true, "IMSDEV").VIMTfmaaddreturnclmsInfo;
+            Assert.IsNull(none.branelor_addressLine1);
         }
 
         [TestMethod]
