@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.ServiceModel;
 using Microsoft.Crm.Sdk.Messages;
 using Microsoft.Xrm.Sdk;
@@ -15,7 +16,7 @@ namespace DataStubService
     public class DataStubService : IDataStubService, IDisposable
     {
         private CrmServiceClient crmSrv { get; set; }
-        private string connString = "Url=http://localhost/IMS; authtype=AD";
+        private string connString = ConfigurationManager.ConnectionStrings["IMS"].ConnectionString;
         public ContactProfileResponse getContactProfile(ContactProfileRequest request)
         {
             ContactProfileResponse resp = new ContactProfileResponse();

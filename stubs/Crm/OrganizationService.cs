@@ -47,7 +47,8 @@ namespace Backend.Stubs.Crm
             foreach (var element in crm.Elements("optionset"))
             {
                 OptionSets[element.Attribute("entity").Value + "." + element.Attribute("attribute").Value] = element.Elements("option")
-                    .Select(option => new OptionMetadata(new Label(new LocalizedLabel(option.Value, 1033), new LocalizedLabel[0]), (int)option.Attribute("value")))
+                    .Select(option => new {Label = new LocalizedLabel(option.Value, 1033), Value = (int)option.Attribute("value")})
+                    .Select(option => new OptionMetadata(new Label(option.Label, new[] {option.Label}), option.Value))
                     .ToList();
             }
         }
@@ -105,11 +106,14 @@ namespace Backend.Stubs.Crm
             }
         }
 
+        /// <summary>
+        /// The record is found by the entity's Id or, when that is empty, its primary key attribute.
+        /// </summary>
         public void Update(Entity entity)
         {
             lock (Sync)
             {
-                var record = Find(entity.LogicalName, entity.Id);
+                var record = Find(entity.LogicalName, entity.Id != Guid.Empty ? entity.Id : entity.GetAttributeValue<Guid>(entity.LogicalName + "id"));
                 foreach (var attribute in entity.Attributes)
                     record[attribute.Key] = CopyValue(attribute.Value);
             }
