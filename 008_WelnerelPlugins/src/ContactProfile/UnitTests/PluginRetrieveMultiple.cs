@@ -3,6 +3,7 @@ using Welnerel.Plugins.Helpers.ServerConnection;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel.Description;
+using CRM007.CRM.SDK.Core;
 
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Microsoft.Xrm.Sdk;
@@ -23,7 +24,7 @@ namespace Welnerel.Plugins.ContactProfile.UnitTests
         }
         private Uri OrganizationServiceUri
         {
-            get { return new Uri("http://crmserver.example/WELNEREL/XRMServices/2011/Organization.svc"); }
+            get { return new Uri(System.Configuration.ConfigurationManager.AppSettings["OrganizationServiceUri"]); }
         }
 
         private Configuration serverConfig { get; set; }
@@ -43,7 +44,9 @@ namespace Welnerel.Plugins.ContactProfile.UnitTests
             serverConfig.HomeRealmUri = null;
 
 
-            using (_serviceProxy = new OrganizationServiceProxy(serverConfig.OrganizationUri, serverConfig.HomeRealmUri, serverConfig.Credentials, serverConfig.DeviceCredentials))
+            // The SDK's proxy constructor from an address downloads the service's metadata, which
+            // Mono's WCF cannot do; CrmConnection builds the proxy from the address alone.
+            using (_serviceProxy = CrmConnection.Connect(new CrmConnectionParms {OrganizationUrl = serverConfig.OrganizationUri.ToString()}))
             {
                 List<Entity> ret = new List<Entity>();
 
