@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
+using System.Linq;
 
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
@@ -9,6 +10,7 @@ using CRM007.CRM.SDK.Core;
 using BRIVANEX.ContentionServiceRemote.Messages;
 using BRIVANEX.ContentionServiceRemote.Services;
 using BRIVANEX.ContentionServiceRemote.Services.ContentionServiceReference;
+using ContentionServiceReference = BRIVANEX.ContentionServiceRemote.Services.ContentionServiceReference;
 
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;

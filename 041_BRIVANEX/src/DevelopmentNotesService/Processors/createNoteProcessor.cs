@@ -49,7 +49,7 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                 if (request.LegacyServiceHeaderInfo == null)
                 {
                     // Get the connection parms
-                    var connectionParms = CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                    var connectionParms = C.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                     if (connectionParms == null)
                     {
                         // A missing connection entry is raised here and caught by the outer catch,

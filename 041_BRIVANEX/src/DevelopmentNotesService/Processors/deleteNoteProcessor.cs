@@ -41,7 +41,7 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                 {
                     // Only used when no legacy header is supplied; a null OrganizationName throws
                     // here and is caught by the outer handler.
-                    var parms = DALNOVAN.Integration.Servicebus.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                    var parms = CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                     if (parms == null) throw new System.Exception(string.Format("ConnectionParms was not found for OrganizationProxy {0}", request.OrganizationName));
                     //Obtain connect to Microsoft Dynamics CRM Service
                     proxy = CRM007.CRM.SDK.Core.CrmConnection.Connect(parms);

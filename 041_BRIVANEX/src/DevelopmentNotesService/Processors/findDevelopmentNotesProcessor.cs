@@ -39,7 +39,7 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                 // response.
                 if (request.LegacyServiceHeaderInfo == null)
                 {
-                    var parms = DALNOVAN.Integration.Servicebus.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                    var parms = CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                     if (parms == null) throw new System.Exception(string.Format("ConnectionParms was not found for OrganizationProxy {0}", request.OrganizationName));
                     //Obtain connect to Microsoft Dynamics CRM Service
                     proxy = CRM007.CRM.SDK.Core.CrmConnection.Connect(parms);
