@@ -11,11 +11,15 @@ namespace Backend.Tests
 {
     /// <summary>
     /// Contention (038), tracked items (053) and development notes (041) over the bus, answered by
-    /// the stand-ins' data (stubs/data/contention.xml, trackeditem.xml, developmentnotes.xml).
+    /// the stand-ins' data (stubs/data/contention.xml, trackeditem.xml, developmentnotes.xml). Some
+    /// requests take the CRM path (the security header from the CRM user), the others carry a
+    /// LegacyServiceHeaderInfo.
     /// </summary>
     [TestClass]
     public class ContentionTests
     {
+        private static readonly Guid CrmUser = new Guid("11111111-1111-1111-1111-111111111111");
+
         private static HeaderInfo Header()
         {
             return new HeaderInfo {StationNumber = "317", LoginName = "vsr1", ApplicationName = "CRM", ClientMachine = "127.0.0.1"};
@@ -24,7 +28,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindContentionsMapsTheClaimTree()
         {
-            var response = new VIMTfcontfindContentionsRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header(), branelor_claimid = "600100001"}
+            var response = new VIMTfcontfindContentionsRequest {OrganizationName = "DEV", UserId = CrmUser, branelor_claimid = "600100001"}
                 .SendReceive<VIMTfcontfindContentionsResponse>();
 
             Assert.IsFalse(response.ExceptionOccured, response.ExceptionMessage);
@@ -48,7 +52,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindTrackedItemsMapsItemsAndDevelopmentActions()
         {
-            var response = new VIMTfindTrackedItemsRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header(), branelor_claimid = "600100001"}
+            var response = new VIMTfindTrackedItemsRequest {OrganizationName = "DEV", UserId = CrmUser, branelor_claimid = "600100001"}
                 .SendReceive<VIMTfindTrackedItemsResponse>();
 
             var claim = response.BRIVANEXBenefitClaimtrkItemInfo;
@@ -72,7 +76,8 @@ namespace Backend.Tests
         [TestMethod]
         public void FindDevelopmentNotesFiltersByParticipantAndClaim()
         {
-            var response = FindNotes("13367440", "600100001");
+            var response = new VIMTfinddevfindDevelopmentNotesRequest {OrganizationName = "DEV", UserId = CrmUser, branelor_ptcpntid = "13367440", branelor_claimid = "600100001"}
+                .SendReceive<VIMTfinddevfindDevelopmentNotesResponse>();
 
             CollectionAssert.AreEqual(new[] {"1001", "1002"}, response.VIMTfinddevfoundNoteInfo.Select(n => n.branelor_noteId).ToArray());
             Assert.AreEqual(new DateTime(2024, 3, 5, 9, 30, 0), response.VIMTfinddevfoundNoteInfo[0].branelor_createDt);
@@ -85,7 +90,7 @@ namespace Backend.Tests
 
             var created = new VIMTcreatecreateNoteRequest
             {
-                OrganizationName = "DEV", LegacyServiceHeaderInfo = Header(),
+                OrganizationName = "DEV", UserId = CrmUser,
                 noteInfo = new VIMTcreatenote {branelor_ptcpntId = participant, branelor_clmId = "600100002", branelor_txt = "Called back"}
             }.SendReceive<VIMTcreatecreateNoteResponse>().VIMTcreatecreatedNoteInfo;
 
@@ -123,7 +128,7 @@ namespace Backend.Tests
 
             var response = new VIMTdeletedeleteNoteRequest
             {
-                OrganizationName = "DEV", LegacyServiceHeaderInfo = Header(),
+                OrganizationName = "DEV", UserId = CrmUser,
                 noteInfo = new VIMTdeletenote {branelor_noteId = noteId}
             }.SendReceive<VIMTdeletedeleteNoteResponse>();
 
@@ -148,13 +153,18 @@ namespace Backend.Tests
         }
 
         [TestMethod]
-        public void UnknownOrganizationIsReportedInTheResponse()
+        public void CrmPathFailuresAreReportedInTheResponse()
         {
-            var response = new VIMTfindTrackedItemsRequest {OrganizationName = "NOSUCHORG", branelor_claimid = "600100001"}
+            var unknownOrganization = new VIMTfindTrackedItemsRequest {OrganizationName = "NOSUCHORG", UserId = CrmUser, branelor_claimid = "600100001"}
                 .SendReceive<VIMTfindTrackedItemsResponse>();
+            var unknownUser = new VIMTfindUnsolEvdnceRequest {OrganizationName = "DEV", UserId = Guid.NewGuid(), branelor_claiment_ptpcpnt_id = "13367440"}
+                .SendReceive<VIMTfindUnsolEvdnceResponse>();
 
-            Assert.IsTrue(response.ExceptionOccured);
-            StringAssert.Contains(response.ExceptionMessage, "ConnectionParms was not found for OrganizationProxy NOSUCHORG");
+            Assert.IsTrue(unknownOrganization.ExceptionOccured);
+            StringAssert.Contains(unknownOrganization.ExceptionMessage, "ConnectionParms was not found for OrganizationProxy NOSUCHORG");
+            Assert.IsTrue(unknownUser.ExceptionOccured);
+            StringAssert.Contains(unknownUser.ExceptionMessage, "was not found");
+            Assert.IsNull(unknownUser.BRIVANEXUnsolicitedEvidencetrkItemInfo);
         }
 
         private static VIMTfinddevfindDevelopmentNotesResponse FindNotes(string participant, string claim)
