@@ -1,6 +1,7 @@
 using System;
 using DALNOVAN.Integration.Mvi.PersonSearch.Messages;
 using DALNOVAN.Integration.Servicebus.Core;
+using DALNOVAN.Integration.Servicebus.MVI.Services.v3;
 
 namespace DALNOVAN.Integration.Servicebus.MVI.Services
 {

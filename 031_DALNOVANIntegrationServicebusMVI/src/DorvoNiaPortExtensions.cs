@@ -8,6 +8,7 @@ using System.Xml;
 using System.Xml.Linq;
 using DALNOVAN.Integration.Mvi.PersonSearch.Messages;
 using DALNOVAN.Integration.Servicebus.Core;
+using DALNOVAN.Integration.Servicebus.MVI.Services.v3;
 
 
 

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using DALNOVAN.Integration.Mvi.PersonSearch.Messages;
 using DALNOVAN.Integration.Servicebus.Core;
+using DALNOVAN.Integration.Servicebus.MVI.Services.v3;
 
 namespace DALNOVAN.Integration.Servicebus.MVI.Services
 {

@@ -1,0 +1,89 @@
+namespace DALNOVAN.Integration.Servicebus.MVI.Services.v3
+{
+    using System.Xml.Serialization;
+
+    // Types the generated message classes name and nothing reads: declared so those classes and
+    // DorvoNiaPort's known types bind; XML type names like the generated ones beside them.
+
+    [XmlType(TypeName = "COCT_MT030000UV04.NonPersonLivingSubject", Namespace = "urn:hl7-org:v3")] public class COCT_MT030000UV04NonPersonLivingSubject { }
+    [XmlType(TypeName = "COCT_MT030000UV04.Person", Namespace = "urn:hl7-org:v3")] public class COCT_MT030000UV04Person { }
+    [XmlType(TypeName = "COCT_MT070000UV01.LocatedEntity", Namespace = "urn:hl7-org:v3")] public class COCT_MT070000UV01LocatedEntity { }
+    [XmlType(TypeName = "COCT_MT080000UV.Additive2", Namespace = "urn:hl7-org:v3")] public class COCT_MT080000UVAdditive2 { }
+    [XmlType(TypeName = "COCT_MT080000UV.Content4", Namespace = "urn:hl7-org:v3")] public class COCT_MT080000UVContent4 { }
+    [XmlType(TypeName = "COCT_MT080000UV.IdentifiedHolder", Namespace = "urn:hl7-org:v3")] public class COCT_MT080000UVIdentifiedHolder { }
+    [XmlType(TypeName = "COCT_MT090000UV01.AssignedEntity", Namespace = "urn:hl7-org:v3")] public class COCT_MT090000UV01AssignedEntity { }
+    [XmlType(TypeName = "COCT_MT150007UV.Organization", Namespace = "urn:hl7-org:v3")] public class COCT_MT150007UVOrganization { }
+    [XmlType(TypeName = "COCT_MT230100UV.Agency", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVAgency { }
+    [XmlType(TypeName = "COCT_MT230100UV.Country", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVCountry { }
+    [XmlType(TypeName = "COCT_MT230100UV.Manufacturer", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVManufacturer { }
+    [XmlType(TypeName = "COCT_MT230100UV.SubContent", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVSubContent { }
+    [XmlType(TypeName = "COCT_MT230100UV.Subject11", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVSubject11 { }
+    [XmlType(TypeName = "COCT_MT230100UV.Subject14", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVSubject14 { }
+    [XmlType(TypeName = "COCT_MT230100UV.SuperContent", Namespace = "urn:hl7-org:v3")] public class COCT_MT230100UVSuperContent { }
+    [XmlType(TypeName = "COCT_MT530000UV.Act", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVAct { }
+    [XmlType(TypeName = "COCT_MT530000UV.ActReference", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVActReference { }
+    [XmlType(TypeName = "COCT_MT530000UV.Author", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVAuthor { }
+    [XmlType(TypeName = "COCT_MT530000UV.Conditions", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVConditions { }
+    [XmlType(TypeName = "COCT_MT530000UV.DataEnterer", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVDataEnterer { }
+    [XmlType(TypeName = "COCT_MT530000UV.Definition", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVDefinition { }
+    [XmlType(TypeName = "COCT_MT530000UV.Device", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVDevice { }
+    [XmlType(TypeName = "COCT_MT530000UV.Encounter", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVEncounter { }
+    [XmlType(TypeName = "COCT_MT530000UV.Informant", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVInformant { }
+    [XmlType(TypeName = "COCT_MT530000UV.Location", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVLocation { }
+    [XmlType(TypeName = "COCT_MT530000UV.Observation", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVObservation { }
+    [XmlType(TypeName = "COCT_MT530000UV.Performer", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVPerformer { }
+    [XmlType(TypeName = "COCT_MT530000UV.Product2", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVProduct2 { }
+    [XmlType(TypeName = "COCT_MT530000UV.RecordTarget", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVRecordTarget { }
+    [XmlType(TypeName = "COCT_MT530000UV.ResponsibleParty2", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVResponsibleParty2 { }
+    [XmlType(TypeName = "COCT_MT530000UV.SourceOf1", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSourceOf1 { }
+    [XmlType(TypeName = "COCT_MT530000UV.SourceOf2", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSourceOf2 { }
+    [XmlType(TypeName = "COCT_MT530000UV.SourceOf3", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSourceOf3 { }
+    [XmlType(TypeName = "COCT_MT530000UV.Subject1", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSubject1 { }
+    [XmlType(TypeName = "COCT_MT530000UV.Subject2", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSubject2 { }
+    [XmlType(TypeName = "COCT_MT530000UV.SubstanceAdministration", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSubstanceAdministration { }
+    [XmlType(TypeName = "COCT_MT530000UV.Supply", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVSupply { }
+    [XmlType(TypeName = "COCT_MT530000UV.Verifier", Namespace = "urn:hl7-org:v3")] public class COCT_MT530000UVVerifier { }
+    [XmlType(TypeName = "COCT_MT670000UV04.GuarantorRole", Namespace = "urn:hl7-org:v3")] public class COCT_MT670000UV04GuarantorRole { }
+    [XmlType(TypeName = "MCAI_MT900001UV01.DetectedIssueEvent", Namespace = "urn:hl7-org:v3")] public class MCAI_MT900001UV01DetectedIssueEvent { }
+    [XmlType(TypeName = "MCCI_MT000200UV01.Message", Namespace = "urn:hl7-org:v3")] public class MCCI_MT000200UV01Message { }
+    [XmlType(TypeName = "MFMI_MT700701UV01.Author2", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700701UV01Author2 { }
+    [XmlType(TypeName = "MFMI_MT700701UV01.Definition", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700701UV01Definition { }
+    [XmlType(TypeName = "MFMI_MT700701UV01.InFulfillmentOf", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700701UV01InFulfillmentOf { }
+    [XmlType(TypeName = "MFMI_MT700701UV01.ReplacementOf", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700701UV01ReplacementOf { }
+    [XmlType(TypeName = "MFMI_MT700711UV01.Author2", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700711UV01Author2 { }
+    [XmlType(TypeName = "MFMI_MT700711UV01.Custodian", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700711UV01Custodian { }
+    [XmlType(TypeName = "MFMI_MT700711UV01.Definition", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700711UV01Definition { }
+    [XmlType(TypeName = "MFMI_MT700711UV01.InFulfillmentOf", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700711UV01InFulfillmentOf { }
+    [XmlType(TypeName = "MFMI_MT700711UV01.ReplacementOf", Namespace = "urn:hl7-org:v3")] public class MFMI_MT700711UV01ReplacementOf { }
+    [XmlType(TypeName = "PRPA_IN201301UV02.MCCI_MT000100UV01.Message", Namespace = "urn:hl7-org:v3")] public class PRPA_IN201301UV02MCCI_MT000100UV01Message { }
+    [XmlType(TypeName = "PRPA_IN201305UV02.MCCI_MT000100UV01.Message", Namespace = "urn:hl7-org:v3")] public class PRPA_IN201305UV02MCCI_MT000100UV01Message { }
+    [XmlType(TypeName = "PRPA_IN201306UV02.MCCI_MT000300UV01.Message", Namespace = "urn:hl7-org:v3")] public class PRPA_IN201306UV02MCCI_MT000300UV01Message { }
+    [XmlType(TypeName = "PRPA_IN201309UV02.MCCI_MT000100UV01.Message", Namespace = "urn:hl7-org:v3")] public class PRPA_IN201309UV02MCCI_MT000100UV01Message { }
+    [XmlType(TypeName = "PRPA_IN201310UV02.MCCI_MT000300UV01.Message", Namespace = "urn:hl7-org:v3")] public class PRPA_IN201310UV02MCCI_MT000300UV01Message { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.CareGiver", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02CareGiver { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.ContactParty", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02ContactParty { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.CoveredParty", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02CoveredParty { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.Guardian", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02Guardian { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.Member", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02Member { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.NonPersonLivingSubject", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02NonPersonLivingSubject { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.PatientOfOtherProvider", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02PatientOfOtherProvider { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.PersonalRelationship", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02PersonalRelationship { }
+    [XmlType(TypeName = "PRPA_MT201301UV02.Subject4", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201301UV02Subject4 { }
+    [XmlType(TypeName = "PRPA_MT201306UV02.SortControl", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201306UV02SortControl { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.BirthPlace", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02BirthPlace { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.CareGiver", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02CareGiver { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Citizen", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Citizen { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.ContactParty", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02ContactParty { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.CoveredParty", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02CoveredParty { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Employee", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Employee { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Guardian", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Guardian { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.LanguageCommunication", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02LanguageCommunication { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Member", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Member { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.NonPersonLivingSubject", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02NonPersonLivingSubject { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.OtherIDs", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02OtherIDs { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.PatientOfOtherProvider", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02PatientOfOtherProvider { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.PersonalRelationship", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02PersonalRelationship { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Student", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Student { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Subject", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Subject { }
+    [XmlType(TypeName = "PRPA_MT201310UV02.Subject4", Namespace = "urn:hl7-org:v3")] public class PRPA_MT201310UV02Subject4 { }
+}
