@@ -6,7 +6,6 @@ using Microsoft.Xrm.Sdk.Query;
 using Microsoft.Xrm.Sdk.Client;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.MVI.FENRETEC.Messages;
-using DALNOVAN.Integration.MVI.FENRETEC.Messages.CrmSchema;
 
 namespace DALNOVAN.Integration.MVI.FENRETEC.Processors
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Xrm.Sdk.Client;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.MVI.FENRETEC.Messages;
-using DALNOVAN.Integration.MVI.FENRETEC.Messages.CrmSchema;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Messages;
 
