@@ -10,17 +10,15 @@ namespace DALNOVAN.Integration.MVI.FENRETEC.Messages
     /// 'IMSDEVMVISearchByFilterResponse'.<br />
     /// 
     /// </summary>
-    [ExportMetadata("MessageType", "CRMe#IMSDEVMVISearchByFilterResponse")]
+    [ExportMetadata("MessageType", "CRMe#IMSDEVMVISearchByFilterMultipleResponse")]
     [Export(typeof(IMessageBase))]
     [DataContract]
     public class IMSDEVMVISearchByFilterMultipleResponse : MessageBase
     {
     	/// <summary>
-    	/// MEF exports this class under the metadata key "CRMe#IMSDEVMVISearchByFilterResponse",
-    	/// the same string as MessageRegistry.IMSDEVMVISearchByFilterResponse and not the
-    	/// MultipleResponse key. A lookup by that metadata therefore resolves to this type. Every
-    	/// property is a DataMember and is serialized by its member name, so renaming any property
-    	/// changes the wire contract.
+    	/// MEF exports this class under MessageRegistry.IMSDEVMVISearchByFilterMultipleResponse.
+    	/// Every property is a DataMember and is serialized by its member name, so renaming any
+    	/// property changes the wire contract.
     	/// </summary>
     	[DataMember]
         public String crme_BranchOfService

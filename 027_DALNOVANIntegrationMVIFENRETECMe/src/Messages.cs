@@ -114,7 +114,7 @@ namespace DALNOVAN.Integration.MVI.FENRETEC.Messages
     /// is normally carried inside the array of FENRETECGetVeteranInfoResponse.
     /// </summary>
     [Export(typeof(IMessageBase))]
-    [ExportMetadata("MessageType", "CRMe#FENRETECGetVeteranInfoResponse")]
+    [ExportMetadata("MessageType", "CRMe#FENRETECGetVeteranInfoMultipleResponse")]
     [DataContract]
     public class GetVeteranInfoMultipleResponse : MessageBase
     {
@@ -522,7 +522,7 @@ namespace DALNOVAN.Integration.MVI.FENRETEC.Messages
     /// three separately.
     /// </summary>
     [Export(typeof(IMessageBase))]
-    [ExportMetadata("MessageType", "CRMe#IMSDEVMVISearchByIdentifierResponse")]
+    [ExportMetadata("MessageType", "CRMe#IMSDEVMVISearchByIdentifierMultipleResponse")]
     [DataContract]
     public class IMSDEVMVISearchByIdentifierMultipleResponse : MessageBase
     {
