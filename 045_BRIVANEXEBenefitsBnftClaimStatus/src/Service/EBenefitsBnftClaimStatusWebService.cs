@@ -1,7 +1,6 @@
 namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Services.Service
 {
     using System.CodeDom.Compiler;
-    using BRIVANEX.EBenefitsBnftClaimStatusWebService.Services.Model;
     using System.ServiceModel;
     using System.Threading.Tasks;
     

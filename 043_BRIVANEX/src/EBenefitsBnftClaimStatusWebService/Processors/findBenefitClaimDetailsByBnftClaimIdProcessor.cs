@@ -249,7 +249,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
 
                         // The organization name is upper-cased for the lookup. A null
                         // OrganizationName throws here and ends in the outer catch.
-                        var connectionParms = DALNOVAN.Integration.Servicebus.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                        var connectionParms = CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
 
                         if (connectionParms == null)
                         {

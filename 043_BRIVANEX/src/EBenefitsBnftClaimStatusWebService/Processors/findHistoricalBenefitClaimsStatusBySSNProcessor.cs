@@ -129,7 +129,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             // Connection settings are looked up by the upper-cased organization
                             // name. A null OrganizationName throws here, and that exception is
                             // reported by the outer catch.
-                            CRM007.CRM.SDK.Core.CrmConnectionParms connParms = DALNOVAN.Integration.Servicebus.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                            CRM007.CRM.SDK.Core.CrmConnectionParms connParms = CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                             if (connParms == null)
                             {
                                 throw new Exception(string.Format("ConnectionParms was not found for OrganizationProxy {0}", request.OrganizationName));

@@ -153,7 +153,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                     #region service call
                     var methodName = "findOpenBenefitClaimsStatusBySSNProcessor";
                     var operationName = "findOpenBenefitClaimsStatusBySSN";
-                    CrmConnectionInfo connectionInfo = null;
+                    CrmConnectionParms connectionInfo = null;
                     OrganizationServiceProxy proxy = null;
                     // A CRM connection is opened only when the caller sent no legacy header info.
                     // The service factory needs this proxy to build the channel in that case.
