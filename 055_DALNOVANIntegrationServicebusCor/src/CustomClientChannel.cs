@@ -64,6 +64,9 @@ namespace DALNOVAN.Integration.Servicebus.Core {
     }
 
     protected override ServiceEndpoint CreateDescription() {
+      // Mono's ChannelFactory<T>(Type) constructor builds a description before the constructors
+      // above have stored the path; the endpoint is initialized again once they have.
+      if (_ConfigurationPath == null) { return base.CreateDescription(); }
       // While the file is read, any assembly that fails to resolve is answered with this assembly.
       // The handler is removed in finally so it never outlives the call.
       AppDomain.CurrentDomain.AssemblyResolve += ConfigResolveEventHandler;
