@@ -164,7 +164,7 @@ namespace BRIVANEX.DdeftWebService.Messages
         public Boolean Debug { get; set; }
 
         [DataMemberAttribute()]
-        public DALNOVAN.Integration.Servicebus.Core.HeaderInfo LegacyServiceHeaderInfo { get; set; }
+        public BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderInfo LegacyServiceHeaderInfo { get; set; }
 
         /// <summary>
         /// This carries the account record to insert. Its nested members are all value-typed or
@@ -443,7 +443,7 @@ namespace BRIVANEX.DdeftWebService.Messages
         public Boolean Debug { get; set; }
 
         [DataMemberAttribute()]
-        public DALNOVAN.Integration.Servicebus.Core.HeaderInfo LegacyServiceHeaderInfo { get; set; }
+        public BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderInfo LegacyServiceHeaderInfo { get; set; }
 
         /// <summary>
         /// This carries the account being updated. Leave each Specified flag false for a field that
