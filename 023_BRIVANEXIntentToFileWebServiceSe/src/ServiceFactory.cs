@@ -4,7 +4,8 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using Microsoft.Xrm.Sdk;
-using BRIVANEX.IntentToFileWebService.Messages;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Services;
 using DALNOVAN.Integration.Servicebus.Core;
 
 namespace BRIVANEX.IntentToFileWebService.Services

@@ -77,7 +77,7 @@ namespace BRIVANEX.PaymentHistoryService.Messages
         /// a null check.
         /// </summary>
         [DataMemberAttribute()]
-        public HeaderInfo LegacyServiceHeaderInfo { get; set; }
+        public BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderInfo LegacyServiceHeaderInfo { get; set; }
 
         /// <summary>
         /// This identity number is the only lookup key in this request. The payee-code lookup uses
@@ -319,7 +319,7 @@ namespace BRIVANEX.PaymentHistoryService.Messages
         public bool Debug { get; set; }
 
         [DataMemberAttribute()]
-        public HeaderInfo LegacyServiceHeaderInfo { get; set; }
+        public BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderInfo LegacyServiceHeaderInfo { get; set; }
 
         [DataMemberAttribute()]
         public string branelor_ssn { get; set; }

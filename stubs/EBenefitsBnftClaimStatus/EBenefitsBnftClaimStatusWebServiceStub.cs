@@ -49,27 +49,11 @@ namespace Backend.Stubs.EBenefitsBnftClaimStatus
             return new findBenefitClaimDetailsByBnftClaimIdResponse {BenefitClaimDetailsDTO = claim.benefitClaimDetailsDTO};
         }
 
-        public Task<findBenefitClaimsStatusBySSNResponse> findBenefitClaimsStatusBySSNAsync(findBenefitClaimsStatusBySSNRequest request)
-        {
-            return Task.FromResult(findBenefitClaimsStatusBySSN(request));
-        }
-
-        public Task<findOpenBenefitClaimsStatusBySSNResponse> findOpenBenefitClaimsStatusBySSNAsync(findOpenBenefitClaimsStatusBySSNRequest request)
-        {
-            return Task.FromResult(findOpenBenefitClaimsStatusBySSN(request));
-        }
-
-        public Task<findHistoricalBenefitClaimsStatusBySSNResponse> findHistoricalBenefitClaimsStatusBySSNAsync(findHistoricalBenefitClaimsStatusBySSNRequest request)
-        {
-            return Task.FromResult(findHistoricalBenefitClaimsStatusBySSN(request));
-        }
-
-        public Task<findBenefitClaimDetailsByBnftClaimIdResponse> findBenefitClaimDetailsByBnftClaimIdAsync(findBenefitClaimDetailsByBnftClaimIdRequest request)
-        {
-            return Task.FromResult(findBenefitClaimDetailsByBnftClaimId(request));
-        }
-
-        // The by-participant operations are not called by the back end.
+        // Operations the back end does not call.
+        public Task<findBenefitClaimsStatusBySSNResponse> findBenefitClaimsStatusBySSNAsync(findBenefitClaimsStatusBySSNRequest request) { throw new NotSupportedException(); }
+        public Task<findOpenBenefitClaimsStatusBySSNResponse> findOpenBenefitClaimsStatusBySSNAsync(findOpenBenefitClaimsStatusBySSNRequest request) { throw new NotSupportedException(); }
+        public Task<findHistoricalBenefitClaimsStatusBySSNResponse> findHistoricalBenefitClaimsStatusBySSNAsync(findHistoricalBenefitClaimsStatusBySSNRequest request) { throw new NotSupportedException(); }
+        public Task<findBenefitClaimDetailsByBnftClaimIdResponse> findBenefitClaimDetailsByBnftClaimIdAsync(findBenefitClaimDetailsByBnftClaimIdRequest request) { throw new NotSupportedException(); }
         public findBenefitClaimsStatusByPtcpntIdResponse findBenefitClaimsStatusByPtcpntId(findBenefitClaimsStatusByPtcpntIdRequest request) { throw new NotSupportedException(); }
         public Task<findBenefitClaimsStatusByPtcpntIdResponse> findBenefitClaimsStatusByPtcpntIdAsync(findBenefitClaimsStatusByPtcpntIdRequest request) { throw new NotSupportedException(); }
         public findOpenBenefitClaimsStatusByPtcpntIdResponse findOpenBenefitClaimsStatusByPtcpntId(findOpenBenefitClaimsStatusByPtcpntIdRequest request) { throw new NotSupportedException(); }

@@ -1,6 +1,7 @@
 using DALNOVAN.Integration.Servicebus.Core;
 using System;
 using System.Configuration;
+using ConfigurationLocation = DALNOVAN.Integration.Servicebus.Core.ConfigurationLocation;
 
 namespace BRIVANEX.IMS.Configuration
 {

@@ -47,7 +47,7 @@ namespace BRIVANEX.PaymentHistoryService.Processors
                     // Settings are looked up by the upper-cased organization name, so the stored
                     // names must be upper case. A null OrganizationName throws here and ends in
                     // the outer catch.
-                    parms = CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                    parms = CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                     // A missing entry throws, which the outer catch turns into a flagged reply
                     // with this message.
                     if (parms == null)
