@@ -105,7 +105,7 @@ namespace BRIVANEX.DdeftWebService.Processors
                         service = CrmConnection.Connect(connection);
                         // Registers early-bound types from the assembly containing crme_person, so
                         // the proxy can return those types.
-                        service.EnableProxyTypes(typeof(crme_person).Assembly);
+                        service.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(crme_person).Assembly));
                     }
                     findPtcpntDpositAcntByPtcpntFinclInstnIdResponse ptcpntDepositAcntByPtcpntFinclInstnIdResponseContract = new findPtcpntDpositAcntByPtcpntFinclInstnIdResponse();
                     Stopwatch stopWatch;

@@ -260,7 +260,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                         orgService = CrmConnection.Connect(connectionParms);
                         // Early-bound proxy types from the assembly that holds crme_person are
                         // enabled so typed entities can be read over this connection.
-                        orgService.EnableProxyTypes(typeof(crme_person).Assembly);
+                        orgService.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(crme_person).Assembly));
                     }
                     // This is a non-null placeholder. It is replaced by the service result, and if
                     // the call throws, the method returns before it is read.

@@ -141,7 +141,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             // Early-bound types from the assembly containing Xrm.crme_person are
                             // enabled on the proxy. This lets entities returned through it map to
                             // those classes.
-                            _serviceProxy.EnableProxyTypes(typeof(Xrm.crme_person).Assembly);
+                            _serviceProxy.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(Xrm.crme_person).Assembly));
                         }
 
                         Services.Service.findBenefitClaimsStatusBySSNResponse VBMSSvc = new Services.Service.findBenefitClaimsStatusBySSNResponse();

@@ -137,7 +137,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             orgService = CRM007.CRM.SDK.Core.CrmConnection.Connect(connParms);
                             // Registers the early-bound entity types from the assembly that holds
                             // crme_person, so the proxy can return typed entities.
-                            orgService.EnableProxyTypes(typeof(Xrm.crme_person).Assembly);
+                            orgService.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(Xrm.crme_person).Assembly));
                         }
                         // Starts as an empty response so the mapping step below has an object even
                         // if the call never assigns one. A failed call returns from the catch

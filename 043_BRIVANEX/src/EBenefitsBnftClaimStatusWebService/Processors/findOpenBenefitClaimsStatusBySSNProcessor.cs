@@ -171,7 +171,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                         proxy = CrmConnection.Connect(connectionParms);
 
                         // Make the client channel component available to the early bound code.
-                        proxy.EnableProxyTypes(typeof(Xrm.crme_person).Assembly);
+                        proxy.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(Xrm.crme_person).Assembly));
                     }
                     findOpenBenefitClaimsStatusBySSNResponse result = new findOpenBenefitClaimsStatusBySSNResponse();
                     try
