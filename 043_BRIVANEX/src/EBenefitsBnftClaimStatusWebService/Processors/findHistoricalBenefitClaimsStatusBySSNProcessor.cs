@@ -129,7 +129,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             // Connection settings are looked up by the upper-cased organization
                             // name. A null OrganizationName throws here, and that exception is
                             // reported by the outer catch.
-                            CRM007.CRM.SDK.Core.CrmConnectionParms connParms = DALNOVAN.Integration.Servicebus.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
+                            CRM007.CRM.SDK.Core.CrmConnectionParms connParms = CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.GetCrmConnectionParmsByName(request.OrganizationName.ToUpper());
                             if (connParms == null)
                             {
                                 throw new Exception(string.Format("ConnectionParms was not found for OrganizationProxy {0}", request.OrganizationName));
@@ -137,7 +137,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             orgService = CRM007.CRM.SDK.Core.CrmConnection.Connect(connParms);
                             // Registers the early-bound entity types from the assembly that holds
                             // crme_person, so the proxy can return typed entities.
-                            orgService.EnableProxyTypes(typeof(Xrm.crme_person).Assembly);
+                            orgService.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(Xrm.crme_person).Assembly));
                         }
                         // Starts as an empty response so the mapping step below has an object even
                         // if the call never assigns one. A failed call returns from the catch

@@ -153,7 +153,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                     #region service call
                     var methodName = "findOpenBenefitClaimsStatusBySSNProcessor";
                     var operationName = "findOpenBenefitClaimsStatusBySSN";
-                    CrmConnectionInfo connectionInfo = null;
+                    CrmConnectionParms connectionInfo = null;
                     OrganizationServiceProxy proxy = null;
                     // A CRM connection is opened only when the caller sent no legacy header info.
                     // The service factory needs this proxy to build the channel in that case.
@@ -171,7 +171,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                         proxy = CrmConnection.Connect(connectionParms);
 
                         // Make the client channel component available to the early bound code.
-                        proxy.EnableProxyTypes(typeof(Xrm.crme_person).Assembly);
+                        proxy.ServiceConfiguration.CurrentServiceEndpoint.Behaviors.Add(new Microsoft.Xrm.Sdk.Client.ProxyTypesBehavior(typeof(Xrm.crme_person).Assembly));
                     }
                     findOpenBenefitClaimsStatusBySSNResponse result = new findOpenBenefitClaimsStatusBySSNResponse();
                     try
