@@ -10,7 +10,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "benefitClaimRecord")]
-    public class BenefitClaimRecord
+    public class shrinqbcBenefitClaimRecord
     {
         public string bddSiteName { get; set; }
         public string benefitClaimID { get; set; }
@@ -38,7 +38,7 @@ namespace BRIVANEX.BenefitClaimService.Services
         public string journalStation { get; set; }
         public string journalStatusTypeCode { get; set; }
         /// <summary>
-        /// Cased journalUserId here but journalUserID in LifeCycleRecords; each must match its own
+        /// Cased journalUserId here but journalUserID in shrinqbcLifeCycle; each must match its own
         /// reply element.
         /// </summary>
         public string journalUserId { get; set; }

@@ -5,6 +5,8 @@ namespace BRIVANEX.BenefitClaimService.Services
     using System.ServiceModel.Description;
     using System.Security.Cryptography.X509Certificates;
     using BRIVANEX.BenefitClaimService.Messages;
+    using BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages;
+    using BRIVANEX.EBenefitsBnftClaimStatusWebService.Services;
 
     using DALNOVAN.Integration.Servicebus.Core;
     using Microsoft.Xrm.Sdk;

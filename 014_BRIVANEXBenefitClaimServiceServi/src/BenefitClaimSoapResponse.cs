@@ -3,6 +3,7 @@ using System.IO;
 using System.ServiceModel.Channels;
 using System.Xml;
 using System.Xml.Serialization;
+using XmlSerializer = System.Xml.Serialization.XmlSerializer;
 using BRIVANEX.BenefitClaimService.Messages;
 using DALNOVAN.Integration.Servicebus.Core;
 
@@ -10,9 +11,9 @@ namespace BRIVANEX.BenefitClaimService.Services
 {
     public class BenefitClaimSoapResponse
     {
-        public FindPresidentialMemorialCertificateResponse FindPresidentialMemorialCertificateResponseRecord { get; private set; }
-        public FindBenefitClaimResponse FindBenefitClaimRecord { get; private set; }
-        public SuspenceRecord suspenceRecord { get; private set; }
+        public findPresidentialMemorialCertificateResponseReturn FindPresidentialMemorialCertificateResponseRecord { get; private set; }
+        public benefitClaimRecord FindBenefitClaimRecord { get; private set; }
+        public shrinqbcSuspenceRecord suspenceRecord { get; private set; }
 
         /// <summary>
         /// A WCF message can be read only once, so the reply is loaded into a document and rebuilt
@@ -23,7 +24,7 @@ namespace BRIVANEX.BenefitClaimService.Services
             var returnXmlDocument = reply.ToXmlDocument();
             // Created before the try so the catch always has an instance to write into; on failure
             // it stays otherwise empty.
-            FindBenefitClaimRecord = new FindBenefitClaimResponse();
+            FindBenefitClaimRecord = new benefitClaimRecord();
             try
             {
                 // Matches at any depth and takes the first; with no match the indexer yields null
@@ -34,7 +35,7 @@ namespace BRIVANEX.BenefitClaimService.Services
                 var deserializer = new XmlSerializer(FindBenefitClaimRecord.GetType());
                 using (XmlReader reader = new XmlTextReader(outer))
                 {
-                    FindBenefitClaimRecord = (FindBenefitClaimResponse)deserializer.Deserialize(reader);
+                    FindBenefitClaimRecord = (benefitClaimRecord)deserializer.Deserialize(reader);
                 }
             }
             catch (Exception ex)
@@ -55,7 +56,7 @@ namespace BRIVANEX.BenefitClaimService.Services
         {
             var returnXmlDocument = reply.ToXmlDocument();
             // On any failure this empty instance is kept and no message is recorded.
-            FindPresidentialMemorialCertificateResponseRecord = new FindPresidentialMemorialCertificateResponse();
+            FindPresidentialMemorialCertificateResponseRecord = new findPresidentialMemorialCertificateResponseReturn();
             try
             {
                 var firstChildNodes = returnXmlDocument.GetElementsByTagName("return");
@@ -64,7 +65,7 @@ namespace BRIVANEX.BenefitClaimService.Services
                 var deserializer = new XmlSerializer(FindPresidentialMemorialCertificateResponseRecord.GetType());
                 using (XmlReader reader = new XmlTextReader(outer))
                 {
-                    FindPresidentialMemorialCertificateResponseRecord = (FindPresidentialMemorialCertificateResponse)deserializer.Deserialize(reader);
+                    FindPresidentialMemorialCertificateResponseRecord = (findPresidentialMemorialCertificateResponseReturn)deserializer.Deserialize(reader);
                 }
             }
             catch (Exception)

@@ -10,7 +10,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "participantRecord")]
-    public class ParticipantRecord
+    public class shrinqbcParticipantRecord
     {
         public string bddSiteName { get; set; }
 
@@ -117,7 +117,7 @@ namespace BRIVANEX.BenefitClaimService.Services
         /// matching element leaves the array null, not empty.
         /// </summary>
         [XmlElement("selection")]
-        public Selection[] selection { get; set; }
+        public shrinqbcSelection[] selection { get; set; }
     }
 
     /// <summary>
@@ -127,7 +127,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "selection")]
-    public class Selection
+    public class shrinqbcSelection
     {
         public string benefitClaimID { get; set; }
 

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace BRIVANEX.BenefitClaimService.Services
 {
     /// <summary>
-    /// Same nested records as FindBenefitClaimResponse, without the top-level return code and
+    /// Same nested records as benefitClaimRecord, without the top-level return code and
     /// message.
     /// </summary>
     [Serializable]
@@ -15,12 +15,12 @@ namespace BRIVANEX.BenefitClaimService.Services
         /// Each property stays null when its element is absent.
         /// </summary>
         [XmlElement("benefitClaimRecord")]
-        public BenefitClaimRecord BenefitClaimRecord { get; set; }
+        public shrinqbcBenefitClaimRecord BenefitClaimRecord { get; set; }
         [XmlElement("lifeCycleRecord")]
-        public LifeCycleRecord LifeCycleRecord { get; set; }
+        public shrinqbcLifeCycleRecord LifeCycleRecord { get; set; }
         [XmlElement("suspenceRecord")]
-        public SuspenceRecord SuspenceRecord { get; set; }
+        public shrinqbcSuspenceRecord SuspenceRecord { get; set; }
         [XmlElement("participantRecord")]
-        public ParticipantRecord ParticipantRecord { get; set; }
+        public shrinqbcParticipantRecord ParticipantRecord { get; set; }
     }
 }

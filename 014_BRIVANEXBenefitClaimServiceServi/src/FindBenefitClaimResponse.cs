@@ -8,7 +8,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "return")]
-    public class FindBenefitClaimResponse
+    public class benefitClaimRecord
     {
         public string fiduciaryInd { get; set; }
         public string returnCode { get; set; }
@@ -18,15 +18,15 @@ namespace BRIVANEX.BenefitClaimService.Services
         public string returnMessage { get; set; }
 
         [XmlElement("benefitClaimRecord")]
-        public BenefitClaimRecord BenefitClaimRecord { get; set; }
+        public shrinqbcBenefitClaimRecord benefitClaimRecord1 { get; set; }
 
         [XmlElement("lifeCycleRecord")]
-        public LifeCycleRecord LifeCycleRecord { get; set; }
+        public shrinqbcLifeCycleRecord lifeCycleRecord { get; set; }
 
         [XmlElement("participantRecord")]
-        public ParticipantRecord ParticipantRecord { get; set; }
+        public shrinqbcParticipantRecord participantRecord { get; set; }
 
         [XmlElement("suspenceRecord")]
-        public SuspenceRecord SuspenceRecord { get; set; }
+        public shrinqbcSuspenceRecord suspenceRecord { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace BRIVANEX.BenefitClaimService.Services
 {
     [Serializable]
     [XmlType(TypeName = "return")]
-    public class FindPresidentialMemorialCertificateResponse
+    public class findPresidentialMemorialCertificateResponseReturn
     {
         /// <summary>
         /// Property names are the element names, so any spelling here must match the reply exactly.

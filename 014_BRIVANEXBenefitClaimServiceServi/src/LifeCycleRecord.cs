@@ -5,14 +5,14 @@ namespace BRIVANEX.BenefitClaimService.Services
 {
     [Serializable]
     [XmlType(TypeName = "lifeCycleRecord")]
-    public class LifeCycleRecord
+    public class shrinqbcLifeCycleRecord
     {
         /// <summary>
         /// Flat list: each repeated lifeCycleRecords element directly inside lifeCycleRecord
         /// becomes one entry, with no wrapper element.
         /// </summary>
         [XmlElement("lifeCycleRecords")]
-        public LifeCycleRecords[] lifeCycleRecords { get; set; }
+        public shrinqbcLifeCycle[] lifeCycleRecords { get; set; }
         public string numberOfRecords { get; set; }
         public string returnCode { get; set; }
         public string returnMessage { get; set; }

@@ -9,7 +9,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "lifeCycleRecords")]
-    public class LifeCycleRecords
+    public class shrinqbcLifeCycle
     {
         public string actionFirstName { get; set; }
         public string actionLastName { get; set; }
@@ -27,7 +27,7 @@ namespace BRIVANEX.BenefitClaimService.Services
         public string journalStation { get; set; }
         public string journalStatusTypeCode { get; set; }
         /// <summary>
-        /// Cased journalUserID here but journalUserId in BenefitClaimRecord; binding is
+        /// Cased journalUserID here but journalUserId in shrinqbcBenefitClaimRecord; binding is
         /// case-sensitive.
         /// </summary>
         public string journalUserID { get; set; }

@@ -9,7 +9,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "suspenceRecord")]
-    public class SuspenceRecord
+    public class shrinqbcSuspenceRecord
     {
         public string numberOfRecords { get; set; }
 
@@ -18,11 +18,11 @@ namespace BRIVANEX.BenefitClaimService.Services
         public string returnMessage { get; set; }
 
         /// <summary>
-        /// The property is named suspenseRecords while the XML element is suspenceRecords; only the
-        /// attribute spelling matters for binding, and no matching element leaves the array null.
+        /// Bound to the suspenceRecords elements by the attribute; no matching element leaves the
+        /// array null.
         /// </summary>
         [XmlElement("suspenceRecords")]
-        public SuspenceRecords[] suspenseRecords { get; set; }
+        public shrinqbcSuspence[] suspenceRecords { get; set; }
     }
 
     /// <summary>
@@ -30,7 +30,7 @@ namespace BRIVANEX.BenefitClaimService.Services
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "suspenceRecords")]
-    public class SuspenceRecords
+    public class shrinqbcSuspence
     {
         public string claimSuspenceDate { get; set; }
 

@@ -1,5 +1,3 @@
-using BRIVANEX.ClaimManagementService.Messages.ServiceMessages;
-
 namespace BRIVANEX.ClaimManagementService.Messages
 {
     /// <summary>

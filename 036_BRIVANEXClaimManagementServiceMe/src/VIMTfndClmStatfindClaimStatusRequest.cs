@@ -77,7 +77,7 @@ namespace BRIVANEX.ClaimManagementService.Messages
         }
 
         [DataMemberAttribute()]
-        public BRIVANEX.ClaimManagementService.Messages.HeaderInfo LegacyServiceHeaderInfo
+        public BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderInfo LegacyServiceHeaderInfo
         {
             get;
             set;
