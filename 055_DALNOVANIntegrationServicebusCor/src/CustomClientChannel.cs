@@ -64,6 +64,9 @@ namespace DALNOVAN.Integration.Servicebus.Core {
     }
 
     protected override ServiceEndpoint CreateDescription() {
+      // Mono's ChannelFactory<T>(Type) constructor already calls this, before the path is stored;
+      // the constructors here call it again through InitializeEndpoint.
+      if (_ConfigurationPath == null) { return base.CreateDescription(); }
       // While the file is read, any assembly that fails to resolve is answered with this assembly.
       // The handler is removed in finally so it never outlives the call.
       AppDomain.CurrentDomain.AssemblyResolve += ConfigResolveEventHandler;
@@ -90,8 +93,9 @@ namespace DALNOVAN.Integration.Servicebus.Core {
 
         if (serviceEndpoint.Address == null) { serviceEndpoint.Address = new EndpointAddress(endpoint.Address, GetIdentity(endpoint.Identity), endpoint.Headers.Headers); }
 
-        // Behaviours from the file are added only to a description that has none yet.
-        if (serviceEndpoint.Behaviors.Count == 0 && endpoint.BehaviorConfiguration != null) { AddBehaviors(endpoint.BehaviorConfiguration, serviceEndpoint, group); }
+        // Behaviours from the file are added only to a description that has none yet (besides the
+        // ClientCredentials that Mono's description always holds).
+        if (serviceEndpoint.Behaviors.Count(behavior => !(behavior is ClientCredentials)) == 0 && endpoint.BehaviorConfiguration != null) { AddBehaviors(endpoint.BehaviorConfiguration, serviceEndpoint, group); }
 
         // The endpoint is named after its contract, not after the configuration name.
         serviceEndpoint.Name = endpoint.Contract;
