@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using BRIVANEX.BenefitClaimService.Messages;
 using BRIVANEX.ClaimManagementService.Messages;
@@ -9,11 +10,14 @@ namespace Backend.Tests
 {
     /// <summary>
     /// Benefit claim (J32-J34) and claim management (J55-J56) messages sent over the bus to the Host,
-    /// answered by the stand-ins of stubs/BenefitClaim and stubs/ClaimManagement.
+    /// answered by the stand-ins of stubs/BenefitClaim and stubs/ClaimManagement; findBenefitClaim and
+    /// findClaimStatus take the security header from the CRM user, the others from the request.
     /// </summary>
     [TestClass]
     public class BenefitClaimTests
     {
+        private static readonly Guid CrmUserId = new Guid("11111111-1111-1111-1111-111111111111");
+
         private static readonly HeaderInfo Header = new HeaderInfo
         {
             StationNumber = "317", LoginName = "user1", ApplicationName = "CRM", ClientMachine = "127.0.0.1", Password = ""
@@ -22,7 +26,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindBenefitClaimListsTheClaimsOfTheFileNumber()
         {
-            var response = new VIMTfindBenefitClaimRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header, branelor_filenumber = "796222222"}
+            var response = new VIMTfindBenefitClaimRequest {OrganizationName = "DEV", UserId = CrmUserId, branelor_filenumber = "796222222"}
                 .SendReceive<VIMTfindBenefitClaimResponse>();
 
             Assert.IsFalse(response.ExceptionOccured, response.ExceptionMessage);
@@ -60,7 +64,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindClaimStatusReturnsTheClaimsLifeCycleAndCustomerServiceClaim()
         {
-            var response = new VIMTfndClmStatfindClaimStatusRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header, branelor_claimid = 600100001}
+            var response = new VIMTfndClmStatfindClaimStatusRequest {OrganizationName = "DEV", UserId = CrmUserId, branelor_claimid = 600100001}
                 .SendReceive<VIMTfndClmStatfindClaimStatusResponse>();
 
             Assert.IsFalse(response.ExceptionOccured, response.ExceptionMessage);
