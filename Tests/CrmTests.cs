@@ -3,6 +3,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Text;
 using Backend.Examples;
+using BRIVANEX.ClaimantWebService.Messages;
 using CRM007.CRM.SDK.Core;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Messages;
@@ -134,6 +135,24 @@ namespace Backend.Tests
             var info = logs.Single(log => ((string)log["branelor_name"]).StartsWith("Info: "));
             var note = Find("annotation", "objectid", info.Id).Single();
             Assert.AreEqual("<soap/>", Encoding.UTF8.GetString(Convert.FromBase64String((string)note["documentbody"])));
+        }
+
+        [TestMethod]
+        public void ProcessorLogsTheCapturedSoapAndItsTiming()
+        {
+            var parentId = Guid.NewGuid();
+            new VIMTfflfindFlashesRequest
+            {
+                OrganizationName = "DEV", UserId = new Guid("11111111-1111-1111-1111-111111111111"), LogSoap = true, LogTiming = true,
+                RelatedParentId = parentId, RelatedParentEntityName = "contact", RelatedParentFieldName = "crme_contactid", branelor_filenumber = "796104437"
+            }.SendReceive<VIMTfflfindFlashesResponse>();
+
+            var logs = Find("branelor_log", "crme_contactid", parentId);
+            Assert.AreEqual(2, logs.Length);
+            var info = logs.Single(log => ((string)log["branelor_name"]).StartsWith("Info: "));
+            var soap = Encoding.UTF8.GetString(Convert.FromBase64String((string)Find("annotation", "objectid", info.Id).Single()["documentbody"]));
+            StringAssert.Contains(soap, "<fileNumber>796104437</fileNumber>");
+            StringAssert.Contains(soap, "RESPONSE");
         }
 
         [TestMethod]

@@ -162,13 +162,23 @@ namespace DALNOVAN.Integration.Servicebus.Core {
       serviceEndpoint.Behaviors.Add(customClientBehavior);
     }
 
-    protected void OnAfterReceiveReplyHandler(ref Message reply, object correlationState) { if (OnAfterReceiveReply != null) OnAfterReceiveReply(ref reply, correlationState); }
+    /// <summary>
+    /// While the thread's SoapLog is active, the reply is written to it before the delegate runs.
+    /// </summary>
+    protected void OnAfterReceiveReplyHandler(ref Message reply, object correlationState) {
+      if (SoapLog.Current.Active) SoapLog.Current.LogMessage(LogMessageType.Response, Endpoint.Address.Uri, ref reply);
+      if (OnAfterReceiveReply != null) OnAfterReceiveReply(ref reply, correlationState);
+    }
 
     /// <summary>
     /// Whatever the delegate returns becomes the correlation state passed to the reply handler for
-    /// this call.
+    /// this call. While the thread's SoapLog is active, the request as sent is written to it.
     /// </summary>
-    protected object OnBeforeSendRequestHandler(ref Message request, IClientChannel channel) => OnBeforeSendRequest == null ? null : OnBeforeSendRequest(ref request, channel);
+    protected object OnBeforeSendRequestHandler(ref Message request, IClientChannel channel) {
+      var correlationState = OnBeforeSendRequest == null ? null : OnBeforeSendRequest(ref request, channel);
+      if (SoapLog.Current.Active) SoapLog.Current.LogMessage(LogMessageType.Request, Endpoint.Address.Uri, ref request);
+      return correlationState;
+    }
 
     /// <summary>
     /// Only attributes set explicitly in the file count. Order of precedence: UPN, SPN, DNS, RSA,
