@@ -14,6 +14,9 @@ namespace Backend.Tests
     [TestClass]
     public class VetPersonTests
     {
+        // The CRM stand-in's seeded user, whose fields make the security header on the CRM path.
+        private static readonly Guid CrmUser = new Guid("11111111-1111-1111-1111-111111111111");
+
         private static readonly HeaderInfo Header = new HeaderInfo
         {
             StationNumber = "317", LoginName = "tester", ApplicationName = "CRM", ClientMachine = "127.0.0.1", Password = ""
@@ -22,7 +25,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindPersonBySsnMapsThePerson()
         {
-            var response = new VIMTFPSSNfindPersonBySSNRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header, branelor_ssn = "555001111"}
+            var response = new VIMTFPSSNfindPersonBySSNRequest {OrganizationName = "DEV", UserId = CrmUser, branelor_ssn = "555001111"}
                 .SendReceive<VIMTFPSSNfindPersonBySSNResponse>();
 
             Assert.IsFalse(response.ExceptionOccured, response.ExceptionMessage);
@@ -38,7 +41,7 @@ namespace Backend.Tests
         {
             var response = new VIMTfvetfindVeteranRequest
             {
-                OrganizationName = "DEV", LegacyServiceHeaderInfo = Header,
+                OrganizationName = "DEV", UserId = CrmUser,
                 veteranrecordinputInfo = new veteranrecordinputInfo {branelor_lastName = "tester", branelor_firstName = "ROBERT"}
             }.SendReceive<VIMTfvetfindVeteranResponse>();
 
@@ -63,7 +66,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindVeteranByPtcpntIdMapsBothRecords()
         {
-            var response = new VIMTvetPctfindVeteranByPtcpntIdRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header, branelor_ptcpntid = 9100003}
+            var response = new VIMTvetPctfindVeteranByPtcpntIdRequest {OrganizationName = "DEV", UserId = CrmUser, branelor_ptcpntid = 9100003}
                 .SendReceive<VIMTvetPctfindVeteranByPtcpntIdResponse>();
 
             Assert.IsFalse(response.ExceptionOccured, response.ExceptionMessage);
@@ -114,7 +117,7 @@ namespace Backend.Tests
         [TestMethod]
         public void FindCorporateRecordByFileNumberMapsTheRecord()
         {
-            var response = new VIMTcrpFNfindCorporateRecordByFileNumberRequest {OrganizationName = "DEV", LegacyServiceHeaderInfo = Header, branelor_filenumber = "555001111"}
+            var response = new VIMTcrpFNfindCorporateRecordByFileNumberRequest {OrganizationName = "DEV", UserId = CrmUser, branelor_filenumber = "555001111"}
                 .SendReceive<VIMTcrpFNfindCorporateRecordByFileNumberResponse>();
 
             Assert.IsFalse(response.ExceptionOccured, response.ExceptionMessage);
@@ -149,13 +152,18 @@ namespace Backend.Tests
         }
 
         [TestMethod]
-        public void UnknownOrganizationIsReportedInTheResponse()
+        public void CrmPathFailuresAreReportedInTheResponse()
         {
-            var response = new VIMTvetPctfindVeteranByPtcpntIdRequest {OrganizationName = "NOSUCHORG", branelor_ptcpntid = 9100001}
+            var unknownOrganization = new VIMTvetPctfindVeteranByPtcpntIdRequest {OrganizationName = "NOSUCHORG", UserId = CrmUser, branelor_ptcpntid = 9100001}
                 .SendReceive<VIMTvetPctfindVeteranByPtcpntIdResponse>();
+            var unknownUser = new VIMTFPSSNfindPersonBySSNRequest {OrganizationName = "DEV", UserId = Guid.NewGuid(), branelor_ssn = "555001111"}
+                .SendReceive<VIMTFPSSNfindPersonBySSNResponse>();
 
-            Assert.IsTrue(response.ExceptionOccured);
-            StringAssert.Contains(response.ExceptionMessage, "ConnectionParms was not found for OrganizationProxy NOSUCHORG");
+            Assert.IsTrue(unknownOrganization.ExceptionOccured);
+            StringAssert.Contains(unknownOrganization.ExceptionMessage, "ConnectionParms was not found for OrganizationProxy NOSUCHORG");
+            Assert.IsTrue(unknownUser.ExceptionOccured);
+            StringAssert.Contains(unknownUser.ExceptionMessage, "was not found");
+            Assert.IsNull(unknownUser.VIMTFPSSNpersonDTOInfo);
         }
     }
 }
