@@ -9,6 +9,12 @@ namespace DALNOVAN.Integration.Servicebus.Core
 
         Remote = 1,
         
-        RemoteQueued = 2
+        RemoteQueued = 2,
+
+        /// <summary>
+        /// The sender's configured default (ServicebusSenderConfiguration); the senders treat it
+        /// like Remote.
+        /// </summary>
+        UseDefaultSettingForProcessType = 3
     }
 }

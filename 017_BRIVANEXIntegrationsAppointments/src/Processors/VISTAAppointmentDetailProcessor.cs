@@ -1,7 +1,8 @@
 using System;
 using BRIVANEX.Integrations.Appointments.Messages;
-using BRIVANEX.Integrations.Appointments.Service.DataStubServiceReference;
-using BRIVANEX.Integrations.Appointments.Service.Wcf;
+using DataStub.Services;
+using IDataStubService = BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference.IDataStubService;
+using BRIVANEX.Integrations.BankInformation.Service.Wcf;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
 

@@ -1,8 +1,9 @@
 using System;
 using System.Collections.Generic;
 using BRIVANEX.Integrations.Appointments.Messages;
-using BRIVANEX.Integrations.Appointments.Service.DataStubServiceReference;
-using BRIVANEX.Integrations.Appointments.Service.Wcf;
+using DataStub.Services;
+using IDataStubService = BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference.IDataStubService;
+using BRIVANEX.Integrations.BankInformation.Service.Wcf;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
 
@@ -127,7 +128,7 @@ namespace BRIVANEX.Integrations.Appointments.WebService.Processors
             LoadVISTAAppointmentsDateRangeResponse vistaAppointmentsDateRange = new LoadVISTAAppointmentsDateRangeResponse();
             List<BRIVANEX.Integrations.Appointments.Messages.VeteranAppointment> vistaVeteranAppointmentsAppointments = new List<BRIVANEX.Integrations.Appointments.Messages.VeteranAppointment>();
 
-            foreach (BRIVANEX.Integrations.Appointments.Service.DataStubServiceReference.VeteranAppointment veteranAppointmentResponse in response.Appointments)
+            foreach (DataStub.Services.VeteranAppointment veteranAppointmentResponse in response.Appointments)
             {
                 BRIVANEX.Integrations.Appointments.Messages.VeteranAppointment entityToBeAdded = new BRIVANEX.Integrations.Appointments.Messages.VeteranAppointment
                 {

@@ -1,5 +1,6 @@
 namespace BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference
 {
+    using DataStub.Services;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -26,13 +27,29 @@ namespace BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVeteranBankInformation", ReplyAction="http://tempuri.org/IDataStubService/getVeteranBankInformationResponse")]
         System.Threading.Tasks.Task<VeteranBankInformationResponse> getVeteranBankInformationAsync(VeteranBankInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVISTAVeteranScheduledAppointments", ReplyAction="http://tempuri.org/IDataStubService/getVISTAVeteranScheduledAppointmentsRes" +
-            "ponse")]
-        VISTAVeteranAppointmentRangeResponse getVISTAVeteranScheduledAppointments(VISTAVeteranAppointmentRangeRequest request);
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentsByDateRange", ReplyAction="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentsByDateRangeResponse")]
+        VISTAVeteranAppointmentDateRangeResponse getVISTAVeteranAppointmentsByDateRange(VISTAVeteranAppointmentDateRangeRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVISTAVeteranScheduledAppointments", ReplyAction="http://tempuri.org/IDataStubService/getVISTAVeteranScheduledAppointmentsRes" +
-            "ponse")]
-        System.Threading.Tasks.Task<VISTAVeteranAppointmentRangeResponse> getVISTAVeteranScheduledAppointmentsAsync(VISTAVeteranAppointmentRangeRequest request);
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentsByDateRange", ReplyAction="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentsByDateRangeResponse")]
+        System.Threading.Tasks.Task<VISTAVeteranAppointmentDateRangeResponse> getVISTAVeteranAppointmentsByDateRangeAsync(VISTAVeteranAppointmentDateRangeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentByAppointmentIdentifier", ReplyAction="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentByAppointmentIdentifierResponse")]
+        VISTAVeteranAppointmentDetailResponse getVISTAVeteranAppointmentByAppointmentIdentifier(VISTAVeteranAppointmentDetailRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentByAppointmentIdentifier", ReplyAction="http://tempuri.org/IDataStubService/getVISTAVeteranAppointmentByAppointmentIdentifierResponse")]
+        System.Threading.Tasks.Task<VISTAVeteranAppointmentDetailResponse> getVISTAVeteranAppointmentByAppointmentIdentifierAsync(VISTAVeteranAppointmentDetailRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getEESummaryHistory", ReplyAction="http://tempuri.org/IDataStubService/getEESummaryHistoryResponse")]
+        IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryResponse getEESummaryHistory(getEESummaryHistoryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getEESummaryHistory", ReplyAction="http://tempuri.org/IDataStubService/getEESummaryHistoryResponse")]
+        System.Threading.Tasks.Task<IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryResponse> getEESummaryHistoryAsync(getEESummaryHistoryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getDeliveryPrefernceResponse", ReplyAction="http://tempuri.org/IDataStubService/getDeliveryPrefernceResponseResponse")]
+        getDeliveryPreferenceResponse getDeliveryPrefernceResponse(IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStubService/getDeliveryPrefernceResponse", ReplyAction="http://tempuri.org/IDataStubService/getDeliveryPrefernceResponseResponse")]
+        System.Threading.Tasks.Task<getDeliveryPreferenceResponse> getDeliveryPrefernceResponseAsync(IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceRequest request);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -93,14 +110,44 @@ namespace BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference
             return base.Channel.getVeteranBankInformationAsync(request);
         }
         
-        public VISTAVeteranAppointmentRangeResponse getVISTAVeteranScheduledAppointments(VISTAVeteranAppointmentRangeRequest request)
+        public VISTAVeteranAppointmentDateRangeResponse getVISTAVeteranAppointmentsByDateRange(VISTAVeteranAppointmentDateRangeRequest request)
         {
-            return base.Channel.getVISTAVeteranScheduledAppointments(request);
+            return base.Channel.getVISTAVeteranAppointmentsByDateRange(request);
         }
         
-        public System.Threading.Tasks.Task<VISTAVeteranAppointmentRangeResponse> getVISTAVeteranScheduledAppointmentsAsync(VISTAVeteranAppointmentRangeRequest request)
+        public System.Threading.Tasks.Task<VISTAVeteranAppointmentDateRangeResponse> getVISTAVeteranAppointmentsByDateRangeAsync(VISTAVeteranAppointmentDateRangeRequest request)
         {
-            return base.Channel.getVISTAVeteranScheduledAppointmentsAsync(request);
+            return base.Channel.getVISTAVeteranAppointmentsByDateRangeAsync(request);
+        }
+        
+        public VISTAVeteranAppointmentDetailResponse getVISTAVeteranAppointmentByAppointmentIdentifier(VISTAVeteranAppointmentDetailRequest request)
+        {
+            return base.Channel.getVISTAVeteranAppointmentByAppointmentIdentifier(request);
+        }
+        
+        public System.Threading.Tasks.Task<VISTAVeteranAppointmentDetailResponse> getVISTAVeteranAppointmentByAppointmentIdentifierAsync(VISTAVeteranAppointmentDetailRequest request)
+        {
+            return base.Channel.getVISTAVeteranAppointmentByAppointmentIdentifierAsync(request);
+        }
+        
+        public IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryResponse getEESummaryHistory(getEESummaryHistoryRequest request)
+        {
+            return base.Channel.getEESummaryHistory(request);
+        }
+        
+        public System.Threading.Tasks.Task<IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryResponse> getEESummaryHistoryAsync(getEESummaryHistoryRequest request)
+        {
+            return base.Channel.getEESummaryHistoryAsync(request);
+        }
+        
+        public getDeliveryPreferenceResponse getDeliveryPrefernceResponse(IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceRequest request)
+        {
+            return base.Channel.getDeliveryPrefernceResponse(request);
+        }
+        
+        public System.Threading.Tasks.Task<getDeliveryPreferenceResponse> getDeliveryPrefernceResponseAsync(IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceRequest request)
+        {
+            return base.Channel.getDeliveryPrefernceResponseAsync(request);
         }
     }
 }

@@ -1,6 +1,6 @@
-using BRIVANEX.Integrations.MVI.Service.Wcf;
+using BRIVANEX.Integrations.BankInformation.Service.Wcf;
 using BRIVANEX.Integrations.MVI.Messages;
-using BRIVANEX.Integrations.MVI.Service;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages;
 using System;
 using System.ComponentModel.Composition;
 using BRIVANEX.Integrations.MVI.WebService.Configuration;
@@ -24,7 +24,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         {
             try
             {
-                Service.DataStubServiceReference.RetrieveWithOrchestrationRequest mviRequest = new Service.DataStubServiceReference.RetrieveWithOrchestrationRequest();
+                DataStub.Services.RetrieveWithOrchestrationRequest mviRequest = new DataStub.Services.RetrieveWithOrchestrationRequest();
                 mviRequest.PatientIdentifier = request.PatientIdentifier;
                 mviRequest.OrganizationName = request.OrganizationName;
                 mviRequest.IdentifierType = request.IdentifierType;
@@ -87,11 +87,11 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         /// The response is filled in place; when the service returns null, it stays a fresh object
         /// with default values and the method reports success.
         /// </summary>
-        private bool GetMVIData(ref RetrieveOrSearchPersonResponse response, Service.DataStubServiceReference.RetrieveWithOrchestrationRequest mviRequest)
+        private bool GetMVIData(ref RetrieveOrSearchPersonResponse response, DataStub.Services.RetrieveWithOrchestrationRequest mviRequest)
         {
-            Service.DataStubServiceReference.IDataStubService proxy = ServiceFactory.GetAppealServiceReference(new HeaderInfo());
+            BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference.IDataStubService proxy = ServiceFactory.GetAppealServiceReference(new HeaderInfo());
 
-            Service.DataStubServiceReference.RetrieveOrSearchPersonResponse mviResponse = proxy.getRetrieveOrSearchPersonResponseStubData(mviRequest);
+            DataStub.Services.RetrieveOrSearchPersonResponse mviResponse = proxy.getRetrieveOrSearchPersonResponseStubData(mviRequest);
 
             if (mviResponse != null)
             {
@@ -108,7 +108,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         /// The Message is copied without a check and then copied again only when it is not null, so
         /// a null message ends up null either way.
         /// </summary>
-        private void mviMapResponse(ref RetrieveOrSearchPersonResponse response, Service.DataStubServiceReference.RetrieveOrSearchPersonResponse mviResponse)
+        private void mviMapResponse(ref RetrieveOrSearchPersonResponse response, DataStub.Services.RetrieveOrSearchPersonResponse mviResponse)
         {            
             response.ExceptionOccured = mviResponse.ExceptionOccured;
             response.Message = mviResponse.Message;
@@ -123,7 +123,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         /// Only element 0 is mapped, and the output always holds exactly one person; any other
         /// returned persons are dropped.
         /// </summary>
-        private void mviMapPatient(ref RetrieveOrSearchPersonResponse response, Service.DataStubServiceReference.PatientPerson[] mviPerson)
+        private void mviMapPatient(ref RetrieveOrSearchPersonResponse response, DataStub.Services.PatientPerson[] mviPerson)
         {                        
             if (mviPerson != null)
             {
@@ -237,7 +237,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         /// Only names whose use is Legal are kept. If there are none, the first name is used
         /// whatever its use, so the result is empty only when the array is empty.
         /// </summary>
-        private List<Name> mviMapName(BRIVANEX.Integrations.MVI.Service.DataStubServiceReference.Name[] mviName)
+        private List<Name> mviMapName(DataStub.Services.Name[] mviName)
         {
             List<BRIVANEX.Integrations.MVI.Messages.Name> name = new List<BRIVANEX.Integrations.MVI.Messages.Name>();
             if (mviName != null) {
@@ -325,7 +325,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         /// Always returns an address; when the input is null, every field keeps its default,
         /// including Use.
         /// </summary>
-        private BRIVANEX.Integrations.MVI.Messages.PatientAddress mviMapPatientAddress(BRIVANEX.Integrations.MVI.Service.DataStubServiceReference.PatientAddress mviPatientAddress)
+        private BRIVANEX.Integrations.MVI.Messages.PatientAddress mviMapPatientAddress(DataStub.Services.PatientAddress mviPatientAddress)
         {
             BRIVANEX.Integrations.MVI.Messages.PatientAddress patientAddress = new BRIVANEX.Integrations.MVI.Messages.PatientAddress();
             if (mviPatientAddress != null)

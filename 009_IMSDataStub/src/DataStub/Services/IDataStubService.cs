@@ -39,9 +39,9 @@ namespace DataStub.Services
         VISTAVeteranAppointmentDetailResponse getVISTAVeteranAppointmentByAppointmentIdentifier(VISTAVeteranAppointmentDetailRequest request);
 
         [OperationContract]
-        IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryResponse getEESummaryHistory(IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryRequest request);
+        IMSDataStub.Services.EnrollmentServiceWSDL.getEESummaryHistoryResponse getEESummaryHistory(getEESummaryHistoryRequest request);
 
         [OperationContract]
-        IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceResponse getDeliveryPrefernceResponse(IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceRequest request);
+        getDeliveryPreferenceResponse getDeliveryPrefernceResponse(IMSDataStub.Services.EnrollmentServiceWSDL.getDeliveryPreferenceRequest request);
     }
 }

@@ -7,6 +7,7 @@ using Microsoft.Xrm.Sdk.Query;
 using IMSDataStub.Services.Utilities;
 using Microsoft.Xrm.Tooling.Connector;
 using IMSDataStub.Services.EnrollmentServiceWSDL;
+using DataStub.Services;
 
 namespace IMSDataStub.Services.MessageMaps
 {

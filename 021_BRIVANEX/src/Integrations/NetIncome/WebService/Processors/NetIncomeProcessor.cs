@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using BRIVANEX.Integrations.NetIncome.Messages;
-using BRIVANEX.Integrations.NetIncome.Service;
-using BRIVANEX.Integrations.NetIncome.Service.DataStubServiceReference;
-using BRIVANEX.Integrations.NetIncome.Service.Wcf;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages;
+using DataStub.Services;
+using BRIVANEX.Integrations.BankInformation.Service.Wcf;
 
 namespace BRIVANEX.Integrations.NetIncome.WebService.Processors
 {
