@@ -1,6 +1,7 @@
 using BRIVANEX.DocumentWebService.Services.DocumentWebService;
 using Microsoft.Xrm.Sdk;
-using BRIVANEX.DocumentWebService.Messages;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages;
+using BRIVANEX.EBenefitsBnftClaimStatusWebService.Services;
 using System;
 
 namespace BRIVANEX.DocumentWebService.Services

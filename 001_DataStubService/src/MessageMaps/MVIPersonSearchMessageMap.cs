@@ -2,7 +2,6 @@ using DataStubService;
 using Microsoft.Xrm.Tooling.Connector;
 using System.ServiceModel;
 using DALNOVAN.Integration.Mvi.PersonSearch.Messages;
-using DALNOVAN.Integration.Servicebus.Messaging;
 
 namespace DataStubService.MessageMaps
 {
