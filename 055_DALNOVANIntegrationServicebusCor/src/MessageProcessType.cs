@@ -12,8 +12,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
         RemoteQueued = 2,
 
         /// <summary>
-        /// The sender's configured default (ServicebusSenderConfiguration); the senders treat it
-        /// like Remote.
+        /// The sender's configured default, ServicebusSenderConfiguration.DefaultMessageProcessType.
         /// </summary>
         UseDefaultSettingForProcessType = 3
     }

@@ -68,6 +68,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
 
 		public static void Send(SerializationFormat serializationFormat, IMessageBase message, MessageProcessType messageProcessType)
 		{
+			messageProcessType = ServicebusSenderConfiguration.GetMessageProcessType(messageProcessType);
 			var messageToSend = GetServiceBusMessage(serializationFormat, message, messageProcessType == MessageProcessType.RemoteQueued);
 			// A new proxy is created for every send.
 			var messagingManager = new ServicebusWcfProxy();
@@ -88,6 +89,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
 
 		public static async Task SendAsync(SerializationFormat serializationFormat, IMessageBase message, MessageProcessType messageProcessType)
 		{
+			messageProcessType = ServicebusSenderConfiguration.GetMessageProcessType(messageProcessType);
 			var messageToSend = GetServiceBusMessage(serializationFormat, message, messageProcessType == MessageProcessType.RemoteQueued);
 			var messagingManager = new ServicebusWcfProxy();
 			await messagingManager.SendAsync(messageToSend, messageProcessType);
@@ -100,6 +102,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
 
 		public static IServicebusMessageWcf SendReceive(SerializationFormat serializationFormat, IMessageBase message, MessageProcessType messageProcessType)
 		{
+			messageProcessType = ServicebusSenderConfiguration.GetMessageProcessType(messageProcessType);
 			var messageToSend = GetServiceBusMessage(serializationFormat, message, messageProcessType == MessageProcessType.RemoteQueued);
 			var messagingManager = new ServicebusWcfProxy();
 			return messagingManager.SendReceive(messageToSend, messageProcessType);
@@ -123,6 +126,7 @@ namespace DALNOVAN.Integration.Servicebus.Core
 
 		public static async Task<IServicebusMessageWcf> SendReceiveAsync(SerializationFormat serializationFormat, IMessageBase message, MessageProcessType messageProcessType)
 		{
+			messageProcessType = ServicebusSenderConfiguration.GetMessageProcessType(messageProcessType);
 			var messageToSend = GetServiceBusMessage(serializationFormat, message, messageProcessType == MessageProcessType.RemoteQueued);
 
 			var messagingManager = new ServicebusWcfProxy();

@@ -64,6 +64,23 @@ namespace DALNOVAN.Integration.Servicebus.Core
             }
         }
 
+        /// <summary>
+        /// What MessageProcessType.UseDefaultSettingForProcessType stands for.
+        /// </summary>
+        public MessageProcessType DefaultMessageProcessType { get; set; }
+
+        /// <summary>
+        /// The process type itself, except UseDefaultSettingForProcessType: the configured
+        /// DefaultMessageProcessType, Remote when the section is missing.
+        /// </summary>
+        public static MessageProcessType GetMessageProcessType(MessageProcessType messageProcessType)
+        {
+            if (messageProcessType != MessageProcessType.UseDefaultSettingForProcessType)
+                return messageProcessType;
+            var configuration = Current;
+            return configuration == null ? MessageProcessType.Remote : configuration.DefaultMessageProcessType;
+        }
+
         private readonly List<SenderConfiguration> _Senders = new List<SenderConfiguration>();
         public List<SenderConfiguration> Senders
         {
