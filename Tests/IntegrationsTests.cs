@@ -117,6 +117,15 @@ namespace Backend.Tests
         }
 
         [TestMethod]
+        public void AMalformedDateReachesTheSenderAsAFault()
+        {
+            var fault = Assert.ThrowsException<FaultException<ExceptionDetail>>(() =>
+                new LoadVISTAAppointmentsDateRangeRequest {PatientIdentifier = "600043201", AppointmentStartDate = "March"}.SendReceive<LoadVISTAAppointmentsDateRangeResponse>());
+
+            StringAssert.Contains(fault.Detail.Type, "InvalidOperationException");
+        }
+
+        [TestMethod]
         public void AppointmentDetailComesFromTheDataStub()
         {
             var response = new LoadVISTAAppointmentDetailRequest {AppointmentIdentifier = "A-2001", PatientIdentifier = "600043202"}
