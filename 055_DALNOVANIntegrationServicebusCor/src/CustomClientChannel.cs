@@ -93,8 +93,9 @@ namespace DALNOVAN.Integration.Servicebus.Core {
 
         if (serviceEndpoint.Address == null) { serviceEndpoint.Address = new EndpointAddress(endpoint.Address, GetIdentity(endpoint.Identity), endpoint.Headers.Headers); }
 
-        // Behaviours from the file are added only to a description that has none yet.
-        if (serviceEndpoint.Behaviors.Count == 0 && endpoint.BehaviorConfiguration != null) { AddBehaviors(endpoint.BehaviorConfiguration, serviceEndpoint, group); }
+        // Behaviours from the file are added only to a description that has none yet (besides the
+        // ClientCredentials that Mono's description always holds).
+        if (serviceEndpoint.Behaviors.Count(behavior => !(behavior is ClientCredentials)) == 0 && endpoint.BehaviorConfiguration != null) { AddBehaviors(endpoint.BehaviorConfiguration, serviceEndpoint, group); }
 
         // The endpoint is named after its contract, not after the configuration name.
         serviceEndpoint.Name = endpoint.Contract;
@@ -161,13 +162,23 @@ namespace DALNOVAN.Integration.Servicebus.Core {
       serviceEndpoint.Behaviors.Add(customClientBehavior);
     }
 
-    protected void OnAfterReceiveReplyHandler(ref Message reply, object correlationState) { if (OnAfterReceiveReply != null) OnAfterReceiveReply(ref reply, correlationState); }
+    /// <summary>
+    /// While the thread's SoapLog is active, the reply is written to it before the delegate runs.
+    /// </summary>
+    protected void OnAfterReceiveReplyHandler(ref Message reply, object correlationState) {
+      if (SoapLog.Current.Active) SoapLog.Current.LogMessage(LogMessageType.Response, Endpoint.Address.Uri, ref reply);
+      if (OnAfterReceiveReply != null) OnAfterReceiveReply(ref reply, correlationState);
+    }
 
     /// <summary>
     /// Whatever the delegate returns becomes the correlation state passed to the reply handler for
-    /// this call.
+    /// this call. While the thread's SoapLog is active, the request as sent is written to it.
     /// </summary>
-    protected object OnBeforeSendRequestHandler(ref Message request, IClientChannel channel) => OnBeforeSendRequest == null ? null : OnBeforeSendRequest(ref request, channel);
+    protected object OnBeforeSendRequestHandler(ref Message request, IClientChannel channel) {
+      var correlationState = OnBeforeSendRequest == null ? null : OnBeforeSendRequest(ref request, channel);
+      if (SoapLog.Current.Active) SoapLog.Current.LogMessage(LogMessageType.Request, Endpoint.Address.Uri, ref request);
+      return correlationState;
+    }
 
     /// <summary>
     /// Only attributes set explicitly in the file count. Order of precedence: UPN, SPN, DNS, RSA,
