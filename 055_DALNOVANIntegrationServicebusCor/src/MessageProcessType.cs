@@ -9,6 +9,11 @@ namespace DALNOVAN.Integration.Servicebus.Core
 
         Remote = 1,
         
-        RemoteQueued = 2
+        RemoteQueued = 2,
+
+        /// <summary>
+        /// The sender's configured default, ServicebusSenderConfiguration.DefaultMessageProcessType.
+        /// </summary>
+        UseDefaultSettingForProcessType = 3
     }
 }
