@@ -13,7 +13,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Services
     public class AddWseSecurityHeaderEndpointBehavior : IEndpointBehavior, IClientMessageInspector
     {
         private const string WsseNamespace = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
-        private const string VaNamespace = "http://vbms.vba.va.gov/external";
+        private const string ServiceHeadersNamespace = "urn:BRIVANEX:ServiceHeaders";
 
         private readonly string _userName;
         private readonly string _password;
@@ -82,10 +82,10 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Services
                 writer.WriteElementString("wsse", "Username", WsseNamespace, _behavior._userName);
                 writer.WriteElementString("wsse", "Password", WsseNamespace, _behavior._password);
                 writer.WriteEndElement();
-                writer.WriteStartElement("vaws", "VaServiceHeaders", VaNamespace);
-                writer.WriteElementString("vaws", "CLIENT_MACHINE", VaNamespace, _behavior._clientMachine);
-                writer.WriteElementString("vaws", "STN_ID", VaNamespace, _behavior._stnId);
-                writer.WriteElementString("vaws", "ExternalApplicationName", VaNamespace, _behavior._applicationId);
+                writer.WriteStartElement("sh", "ServiceHeaders", ServiceHeadersNamespace);
+                writer.WriteElementString("sh", "ClientMachine", ServiceHeadersNamespace, _behavior._clientMachine);
+                writer.WriteElementString("sh", "StationId", ServiceHeadersNamespace, _behavior._stnId);
+                writer.WriteElementString("sh", "ApplicationName", ServiceHeadersNamespace, _behavior._applicationId);
                 writer.WriteEndElement();
             }
         }
