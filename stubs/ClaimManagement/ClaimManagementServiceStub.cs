@@ -5,30 +5,19 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
+using System.Threading.Tasks;
 using System.Xml.Serialization;
 using BRIVANEX.ClaimManagementService.Services.ClaimManagementService;
 
 namespace Backend.Stubs.ClaimManagement
 {
     /// <summary>
-    /// The client sends the empty action for every operation, so the stand-in takes the raw
-    /// message, tells the operation by the body's element and reads and writes the contract's own
-    /// message classes with the contract's serializer.
+    /// The client sends the empty action for every operation: the dispatchByBodyElement behavior
+    /// of stubs/App.config picks the operation by the body's element.
     /// </summary>
-    [ServiceContract(Namespace = ClaimManagementServiceStub.Namespace)]
-    public interface IClaimManagementServiceStub
-    {
-        [OperationContract(Action = "*", ReplyAction = "*")]
-        Message Invoke(Message request);
-    }
-
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class ClaimManagementServiceStub : IClaimManagementServiceStub
+    public class ClaimManagementServiceStub : ClaimManagementServiceRemote
     {
-        public const string Namespace = "http://services.mapd.benefits.vba.va.gov/";
-
         private readonly ClaimManagementData _data;
 
         public ClaimManagementServiceStub()
@@ -37,27 +26,22 @@ namespace Backend.Stubs.ClaimManagement
                 _data = (ClaimManagementData)new XmlSerializer(typeof(ClaimManagementData)).Deserialize(stream);
         }
 
-        public Message Invoke(Message request)
+        public findClaimStatusResponse findClaimStatus(findClaimStatusRequest request)
         {
-            var buffer = request.CreateBufferedCopy(int.MaxValue);
-            string operation;
-            using (var reader = buffer.CreateMessage().GetReaderAtBodyContents())
-            {
-                reader.MoveToContent();
-                operation = reader.LocalName;
-            }
-            switch (operation)
-            {
-                case "findClaimStatus":
-                    var claimId = Read<findClaimStatusRequest>(buffer).claimId;
-                    return Write(new findClaimStatusResponse(FindClaimStatus(claimId.ToString()) ?? NoRecords<claimStatus>(claimId)), request.Version);
-                case "findClaimLevelSuspense":
-                    claimId = Read<findClaimLevelSuspenseRequest>(buffer).claimId;
-                    return Write(new findClaimLevelSuspenseResponse(FindClaimLevelSuspense(claimId.ToString()) ?? NoRecords<claimLevelSuspense>(claimId)), request.Version);
-                default:
-                    throw new FaultException("Unknown operation " + operation);
-            }
+            return new findClaimStatusResponse(FindClaimStatus(request.claimId.ToString()) ?? NoRecords<claimStatus>(request.claimId));
         }
+
+        public findClaimLevelSuspenseResponse findClaimLevelSuspense(findClaimLevelSuspenseRequest request)
+        {
+            return new findClaimLevelSuspenseResponse(FindClaimLevelSuspense(request.claimId.ToString()) ?? NoRecords<claimLevelSuspense>(request.claimId));
+        }
+
+        public Task<findClaimStatusResponse> findClaimStatusAsync(findClaimStatusRequest request) { throw new NotSupportedException(); }
+        public Task<findClaimLevelSuspenseResponse> findClaimLevelSuspenseAsync(findClaimLevelSuspenseRequest request) { throw new NotSupportedException(); }
+        public manageClaimStatusResponse manageClaimStatus(manageClaimStatusRequest request) { throw new NotSupportedException(); }
+        public Task<manageClaimStatusResponse> manageClaimStatusAsync(manageClaimStatusRequest request) { throw new NotSupportedException(); }
+        public updateClaimLevelSuspenseResponse updateClaimLevelSuspense(updateClaimLevelSuspenseRequest request) { throw new NotSupportedException(); }
+        public Task<updateClaimLevelSuspenseResponse> updateClaimLevelSuspenseAsync(updateClaimLevelSuspenseRequest request) { throw new NotSupportedException(); }
 
         /// <summary>
         /// The claim's life cycle history and statuses, its customer service claim and rating claims;
@@ -85,16 +69,6 @@ namespace Backend.Stubs.ClaimManagement
         private static T NoRecords<T>(long claimId)
         {
             throw new FaultException(string.Format("No records found for claim {0}", claimId));
-        }
-
-        private static T Read<T>(MessageBuffer buffer)
-        {
-            return (T)TypedMessageConverter.Create(typeof(T), "*", new XmlSerializerFormatAttribute()).FromMessage(buffer.CreateMessage());
-        }
-
-        private static Message Write(object response, MessageVersion version)
-        {
-            return TypedMessageConverter.Create(response.GetType(), "*", new XmlSerializerFormatAttribute()).ToMessage(response, version);
         }
     }
 
