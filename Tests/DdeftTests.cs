@@ -72,6 +72,7 @@ namespace Backend.Tests
             var ims = Send<VIMTbyParticipantFinInstIdfindPtcpntDpositAcntByPtcpntFinclInstnIdResponse>(request).VIMTbyParticipantFinInstIdInfo;
             Assert.AreEqual("IMS TEST BANK", ims.branelor_bankName);
             Assert.AreEqual(new DateTime(2015, 1, 1), ims.branelor_beginDt.Date);
+            Assert.AreEqual(9100, ims.branelor_ptcpntFinclInstnId);
         }
 
         [TestMethod]
@@ -240,6 +241,7 @@ namespace Backend.Tests
             Assert.AreEqual("Tinnitus", details.branelor_contentions);
             Assert.AreEqual("Denver", details.VIMTfindBCDbyBCid_wsyswwnInfo.branelor_city);
             Assert.AreEqual("Service records", details.VIMTfindBCDbyBCid_wwdInfo.Single().branelor_itemDescription);
+            Assert.AreEqual(8001, details.VIMTfindBCDbyBCid_wwdInfo.Single().branelor_dvlpmtItemId);
         }
     }
 }

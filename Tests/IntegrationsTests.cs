@@ -114,6 +114,10 @@ namespace Backend.Tests
             CollectionAssert.AreEqual(new[] {"A-1001", "A-1002"}, response.Appointments.Select(appointment => appointment.AppointmentIdentifier).OrderBy(id => id).ToArray());
             Assert.AreEqual("VISTA", response.Appointments[0].OriginatingSystemIdentifier);
             Assert.AreEqual("2026-03-01 - 2026-04-30", response.DateRangeSearch);
+
+            var fromApril = new LoadVISTAAppointmentsDateRangeRequest {PatientIdentifier = "600043201", AppointmentStartDate = "2026-04-01"}
+                .SendReceive<LoadVISTAAppointmentsDateRangeResponse>();
+            Assert.AreEqual("A-1002", fromApril.Appointments.Single().AppointmentIdentifier);
         }
 
         [TestMethod]
@@ -134,6 +138,10 @@ namespace Backend.Tests
             Assert.AreEqual("301", response.SOPCode);
             Assert.AreEqual("Checked Out", response.AppointmentStatus);
             Assert.AreEqual(new DateTime(2026, 3, 10), response.AppointmentDate.Date);
+
+            var anotherPatients = new LoadVISTAAppointmentDetailRequest {AppointmentIdentifier = "A-2001", PatientIdentifier = "600043201"}
+                .SendReceive<LoadVISTAAppointmentDetailResponse>();
+            Assert.IsNull(anotherPatients.AppointmentIdentifier);
         }
 
         [TestMethod]

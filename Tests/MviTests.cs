@@ -51,6 +51,7 @@ namespace Backend.Tests
             var response = new IMSDEVMVISearchByIdentifierRequest {crme_EDIPI = "1234567890", OrganizationName = "IMSDEV"}
                 .SendReceive<IMSDEVMVISearchByIdentifierResponse>();
             Assert.AreEqual("796123456", response.IMSDEVMVISearchByIdentifier.Single().crme_ParticipantID);
+            Assert.AreEqual("JOHN QUINCY DOE JR", response.IMSDEVMVISearchByIdentifier.Single().crme_MVIFullName);
 
             var unknown = new IMSDEVMVISearchByIdentifierRequest {crme_EDIPI = "999", OrganizationName = "IMSDEV"}
                 .SendReceive<IMSDEVMVISearchByIdentifierResponse>();
@@ -126,11 +127,12 @@ namespace Backend.Tests
             var proxy = MviServiceOperations.ProxyAddToVista(new ProxyAddToVistaRequest
             {
                 OrganizationName = "DEV", Requestor = new Requestor {UserId = User, FirstName = "Ann", LastName = "Lee"},
-                MviIdentifier = new Identifier {Id = "1008593069V747998"}, VistaIdentifier = new Identifier {Id = "PROXY_VISTA", AssigningFacility = "442"},
-                FamilyName = "DOE", GenderCode = GenderCode.M, BirthDate = new DateTime(1965, 4, 5)
+                MviIdentifier = new Identifier {Id = added.Message.Split('^')[0]}, VistaIdentifier = new Identifier {Id = "PROXY_VISTA", AssigningFacility = "442"},
+                FamilyName = "NEWMAN", GenderCode = GenderCode.F, BirthDate = new DateTime(1980, 1, 1)
             });
             Assert.AreEqual("AA", proxy.Acknowledgement.TypeCode);
             StringAssert.EndsWith(proxy.Message, "^PI^442^USVHA");
+            Assert.AreEqual(442, MviServiceOperations.GetCorrespondingIds(new UnattendedSearchRequest(added.Message, User, "Ann", "Lee", "DEV", "m3")).StationId);
 
             var unknown = MviServiceOperations.ProxyAddToVista(new ProxyAddToVistaRequest
             {

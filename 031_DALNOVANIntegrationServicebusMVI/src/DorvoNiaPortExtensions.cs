@@ -675,7 +675,7 @@ namespace DALNOVAN.Integration.Servicebus.MVI.Services
         }
 
         /// <summary>
-        /// The station id is the assigning facility of the first USVAH/PI id. It stays null unless
+        /// The station id is the assigning facility of the first USVHA/PI id. It stays null unless
         /// that facility parses as a positive int, so "516" gives 516 while "516A" or "0" gives
         /// null.
         /// </summary>
@@ -686,7 +686,7 @@ namespace DALNOVAN.Integration.Servicebus.MVI.Services
                 int? returnValue = null;
 
                 var stationIdCorrelationId =
-                         correlationIdList.FirstOrDefault(v => v.AssigningAuthority.Equals("USVAH", StringComparison.InvariantCultureIgnoreCase) &&
+                         correlationIdList.FirstOrDefault(v => v.AssigningAuthority.Equals("USVHA", StringComparison.InvariantCultureIgnoreCase) &&
                                                                v.IdentifierType.Equals("PI", StringComparison.InvariantCultureIgnoreCase));
 
                 if (stationIdCorrelationId != null)

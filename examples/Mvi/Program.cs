@@ -31,9 +31,7 @@ namespace Backend.Examples.Mvi
             Show("RetrievePersonSearchWithOrchestration", MviServiceOperations.RetrievePersonSearchWithOrchestration(new RetrieveWithOrchestrationRequest
                 {OrganizationName = "DEV", UserId = user, PatientIdentifier = person.ParticipantId, IdentifierType = "PI", AssigningFacility = "200CORP", AssigningAuthority = "USVBA"}));
 
-            var ids = MviServiceOperations.GetCorrespondingIds(new UnattendedSearchRequest(identifier, "DEV", "Ann", "Lee", user, Guid.NewGuid().ToString()));
-            Console.WriteLine("GetCorrespondingIds: EDIPI {0}, SSN {1}, participant {2}, station {3}; {4}", ids.Edipi, ids.SocialSecurityNumber,
-                ids.ParticipantId, ids.StationId, string.Join(", ", (ids.CorrespondingIdList ?? new UnattendedSearchRequest[0]).Select(id => id.RawValueFromMvi)));
+            ShowCorrespondingIds(identifier, user);
             var selected = MviServiceOperations.SelectedPersonSearch(new SelectedPersonRequest {OrganizationName = "DEV", UserId = user, PatientSearchIdentifier = identifier});
             Console.WriteLine("SelectedPersonSearch: {0} identifiers", selected.CorrespondingIdList == null ? 0 : selected.CorrespondingIdList.Length);
 
@@ -52,6 +50,14 @@ namespace Backend.Examples.Mvi
                 MviIdentifier = new Identifier {Id = identifier}, VistaIdentifier = new Identifier {Id = "PROXY_VISTA", AssigningFacility = "442"},
                 FamilyName = name.FamilyName
             }));
+            ShowCorrespondingIds(identifier, user);
+        }
+
+        private static void ShowCorrespondingIds(string identifier, Guid user)
+        {
+            var ids = MviServiceOperations.GetCorrespondingIds(new UnattendedSearchRequest(identifier, "DEV", "Ann", "Lee", user, Guid.NewGuid().ToString()));
+            Console.WriteLine("GetCorrespondingIds: EDIPI {0}, SSN {1}, participant {2}, station {3}; {4}", ids.Edipi, ids.SocialSecurityNumber,
+                ids.ParticipantId, ids.StationId, string.Join(", ", (ids.CorrespondingIdList ?? new UnattendedSearchRequest[0]).Select(id => id.RawValueFromMvi)));
         }
 
         private static void Show(string what, RetrieveOrSearchPersonResponse response)

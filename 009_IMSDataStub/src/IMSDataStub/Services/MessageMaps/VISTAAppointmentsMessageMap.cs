@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
@@ -12,7 +13,8 @@ namespace IMSDataStub.Services.MessageMaps
     public static class VISTAAppointmentsMessageMap
     {
         /// <summary>
-        /// The patient's appointments whose day lies within the requested days, both included.
+        /// The patient's appointments whose day lies within the requested days, both included; an
+        /// unset start or end date leaves that side open.
         /// </summary>
         public static VISTAVeteranAppointmentDateRangeResponse BuildMessageResponse(VISTAVeteranAppointmentDateRangeRequest request, CrmServiceClient crmSrv)
         {
@@ -25,7 +27,7 @@ namespace IMSDataStub.Services.MessageMaps
             foreach (Entity ent in RetrieveAppointments("welnerel_patientidentifier", request.PatientIdentifier, crmSrv).Entities)
             {
                 VeteranAppointment appointment = MapAppointment(ent);
-                if (appointment.AppointmentDate.Date >= request.AppointmentStartDate.Date && appointment.AppointmentDate.Date <= request.AppointmentEndDate.Date)
+                if (appointment.AppointmentDate.Date >= request.AppointmentStartDate.Date && (request.AppointmentEndDate == DateTime.MinValue || appointment.AppointmentDate.Date <= request.AppointmentEndDate.Date))
                     appointments.Add(appointment);
             }
             _result.Appointments = appointments.ToArray();
@@ -36,7 +38,7 @@ namespace IMSDataStub.Services.MessageMaps
         public static VISTAVeteranAppointmentDetailResponse BuildMessageResponse(VISTAVeteranAppointmentDetailRequest request, CrmServiceClient crmSrv)
         {
             VISTAVeteranAppointmentDetailResponse _result = new VISTAVeteranAppointmentDetailResponse();
-            EntityCollection appointmentResults = RetrieveAppointments("welnerel_appointmentidentifier", request.AppointmentIdentifier, crmSrv);
+            EntityCollection appointmentResults = RetrieveAppointments("welnerel_appointmentidentifier", request.AppointmentIdentifier, crmSrv, request.PatientIdentifier);
             if (appointmentResults.Entities.Count == 1)
             {
                 Entity ent = appointmentResults.Entities[0];
@@ -57,12 +59,21 @@ namespace IMSDataStub.Services.MessageMaps
             return _result;
         }
 
-        private static EntityCollection RetrieveAppointments(string attributeName, string value, CrmServiceClient crmSrv)
+        /// <summary>
+        /// The appointments whose attribute has the value and, when a patient identifier is given,
+        /// that belong to that patient.
+        /// </summary>
+        private static EntityCollection RetrieveAppointments(string attributeName, string value, CrmServiceClient crmSrv, string patientIdentifier = null)
         {
             QueryByAttribute query = new QueryByAttribute("welnerel_vistaappointment");
             query.ColumnSet = new ColumnSet(true);
             query.Attributes.AddRange(attributeName);
             query.Values.AddRange(value);
+            if (!string.IsNullOrEmpty(patientIdentifier))
+            {
+                query.Attributes.Add("welnerel_patientidentifier");
+                query.Values.Add(patientIdentifier);
+            }
             return crmSrv.RetrieveMultiple(query);
         }
 
