@@ -181,6 +181,18 @@ namespace Backend.Tests
         }
 
         [TestMethod]
+        public void PendingClaimWithoutMileageGoesToManualReview()
+        {
+            var claimId = new Guid("c1000000-0000-0000-0000-000000000003");
+            using (var service = Connect())
+                PluginHost.Execute("Update", new Entity("welnerel_claim", claimId) {["welnerel_status"] = new OptionSetValue(PluginHost.Pending)}, new PluginBase(), service);
+
+            Assert.AreEqual(4, Retrieve("welnerel_claim", claimId).GetAttributeValue<OptionSetValue>("welnerel_status").Value);
+            Assert.IsTrue(Find("welnerel_btruleslog", "welnerel_claimid", claimId)
+                .Any(log => log.GetAttributeValue<EntityReference>("welnerel_rulecode")?.Id == new Guid("bb000000-0000-0000-0000-000000000002")));
+        }
+
+        [TestMethod]
         public void AutoNumberFillsTheClaimNumberOnCreate()
         {
             Guid claimId;

@@ -15,23 +15,23 @@ namespace WELNEREL.Payment.PreProcessing
     public class PluginBase : IPlugin
     {
         /// <summary>
-        /// State lives in instance fields, so one instance must not serve two executions at once;
+        /// State lives in thread-static fields, so each thread running Execute has its own copy;
         /// Execute resets isSuccess and expenseLineItemsFound at the start of each run.
         /// </summary>
-        private EntityCollection expenseRecords;
-        private EntityCollection obligation;
-        private Entity Claim;
-        private Entity RejectionReason;
+        [ThreadStatic] private static EntityCollection expenseRecords;
+        [ThreadStatic] private static EntityCollection obligation;
+        [ThreadStatic] private static Entity Claim;
+        [ThreadStatic] private static Entity RejectionReason;
 
-        private LocalPluginContext localContext;
+        [ThreadStatic] private static LocalPluginContext localContext;
         /// <summary>
         /// isSuccess holds the outcome for the whole claim, and stepSuccess holds the outcome of
         /// the current step. CheckForSuccess folds the second into the first.
         /// </summary>
-        private bool isSuccess;
-        private bool stepSuccess;
-        private EntityReference aClaim;
-        private int expenseLineItemsFound;
+        [ThreadStatic] private static bool isSuccess;
+        [ThreadStatic] private static bool stepSuccess;
+        [ThreadStatic] private static EntityReference aClaim;
+        [ThreadStatic] private static int expenseLineItemsFound;
 
         public void Execute(IServiceProvider serviceProvider)
         {
@@ -61,8 +61,8 @@ namespace WELNEREL.Payment.PreProcessing
 
                 // Check to see if the status of the claim has changed to Pending?
                 string newStatusName = null;
-                // If the image has no welnerel_status, newStatusName stays null and the Equals call
-                // below throws.
+                // If the image has no welnerel_status, newStatusName stays null and the claim is
+                // not treated as pending.
                 if (PostEntity.Contains("welnerel_status"))
                 {
                     // The status label is compared, not its integer value. The label comes from
@@ -75,7 +75,7 @@ namespace WELNEREL.Payment.PreProcessing
                 // Does the case need to be updated to pending?
                 //----------------------------------------------
 
-                if (newStatusName.Equals(Utils.ClaimStatus_Pending))
+                if (string.Equals(newStatusName, Utils.ClaimStatus_Pending))
                 {
                     // Target holds only the changed fields, so the claim is read again by Id below
                     // to get the columns that later steps use.
@@ -92,7 +92,8 @@ namespace WELNEREL.Payment.PreProcessing
                     //-- Is the facility known for this claim?
                     //---------------------------------------
                     
-                    Guid facilityId = ((EntityReference)Claim["welnerel_facilityid"]).Id;
+                    Guid facilityId = Claim.Contains("welnerel_facilityid") ? ((EntityReference)Claim["welnerel_facilityid"]).Id : Guid.Empty;
+                    if (facilityId == Guid.Empty) { isSuccess = false; }
 
 
                     //-------------------------------
@@ -133,11 +134,10 @@ namespace WELNEREL.Payment.PreProcessing
                            // btsrejectionreason named "PP001" and throws if none exists.
                            Utils.WriteClaimLogRuleCode(localContext, Utils.GetClaimNumberLogString(Claim), Utils.GetClaimNumberLogString(Claim) + " problem with obligation codes", aClaim, "PP001");
                         }
-                        else
+                        else if (expenseRecords != null && expenseRecords.Entities.Count > 0)
                         {
-                            // This counts a successful step, not expense rows. With no mileage
-                            // expenses stepSuccess stays true, so the count still goes to 1 and
-                            // PP002 does not fire.
+                            // This counts a successful step that had expense rows. With no mileage
+                            // expenses the count stays 0 and PP002 fires.
                             expenseLineItemsFound++;
                         }
                             
@@ -150,8 +150,9 @@ namespace WELNEREL.Payment.PreProcessing
                         if (expenseLineItemsFound == 0)
                         {
                            // PP002 is logged only when expenseLineItemsFound is 0. With the single
-                           // step above, that matches a failed step.
+                           // step above, that matches a failed step or a claim with no mileage rows.
                            Utils.WriteClaimLogRuleCode(localContext, Utils.GetClaimNumberLogString(Claim), Utils.GetClaimNumberLogString(Claim) + " no expense line items found", aClaim, "PP002");
+                           isSuccess = false;
                         }
 
                     }
@@ -297,7 +298,7 @@ namespace WELNEREL.Payment.PreProcessing
                 </fetch>";
             var FetchExpress = String.Format(Fetchstuff, ExTableName, ExClaimId, ExDateID, ExID, ExOblig , Claim.Id);
            
-            this.expenseRecords = (EntityCollection)localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
+            expenseRecords = (EntityCollection)localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
 
             // TotalRecordCount is filled only when the query asks for a total count, which this
             // fetch does not do. The message also says "mileage" whatever eType is.
@@ -331,7 +332,7 @@ namespace WELNEREL.Payment.PreProcessing
 
 
             
-            this.expenseRecords = (EntityCollection)localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
+            expenseRecords = (EntityCollection)localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
         }
 
         /// <summary>
