@@ -239,6 +239,9 @@ namespace DataStub.Services
         public string UserFirstName { get; set; }
 
         [DataMember]
+        public string UserLastName { get; set; }
+
+        [DataMember]
         public Guid UserId { get; set; }
     }
 }

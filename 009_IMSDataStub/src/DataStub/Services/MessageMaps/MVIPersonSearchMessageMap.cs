@@ -8,13 +8,18 @@ using System.Collections.Generic;
 namespace DataStub.Services.MessageMaps
 {
     /// <summary>
-    /// Maps CRM person records into the person search response. State is kept in static properties,
-    /// so one call's proxy and user id are visible to every other call that runs at the same time.
+    /// Maps CRM person records into the person search response. State is kept in static properties
+    /// backed by per-thread fields, so each call's proxy and user id stay on the thread running it.
     /// </summary>
     public static class MVIPersonSearchMessageMap
     {
-        public static CrmServiceClient _serviceProxy { get; set; }
-        public static Guid _userId { get; set; }
+        [ThreadStatic]
+        private static CrmServiceClient _serviceProxyValue;
+        [ThreadStatic]
+        private static Guid _userIdValue;
+
+        public static CrmServiceClient _serviceProxy { get { return _serviceProxyValue; } set { _serviceProxyValue = value; } }
+        public static Guid _userId { get { return _userIdValue; } set { _userIdValue = value; } }
 
         /// <summary>
         /// Looks up persons by participant id, keeps only those whose identifier type label equals
@@ -44,9 +49,9 @@ namespace DataStub.Services.MessageMaps
                 {
                     // The numeric option set value is turned into its label through CRM metadata,
                     // and that label is compared with the request's IdentifierType using a
-                    // case-sensitive Equals. A record with no welnerel_identifiertype throws here,
-                    // and a null IdentifierType on the request throws as well.
-                    if (request.IdentifierType.Equals(DataStubUtilities.getOptionSetString(((OptionSetValue)ent.Attributes["welnerel_identifiertype"]).Value, ent.LogicalName, "welnerel_identifiertype", _serviceProxy)))
+                    // case-sensitive Equals. A record with no welnerel_identifiertype is skipped,
+                    // and a null IdentifierType on the request throws.
+                    if (ent.Attributes.Contains("welnerel_identifiertype") && ent.Attributes["welnerel_identifiertype"] != null && request.IdentifierType.Equals(DataStubUtilities.getOptionSetString(((OptionSetValue)ent.Attributes["welnerel_identifiertype"]).Value, ent.LogicalName, "welnerel_identifiertype", _serviceProxy)))
                     {
                         PatientPerson pp = new PatientPerson();
                         pp = mviMapPatient(ent);
@@ -201,10 +206,9 @@ namespace DataStub.Services.MessageMaps
 
                     if (entAddr.Attributes.Contains("welnerel_use") && entAddr.Attributes["welnerel_use"] != null)
                     {
-                        // ToString on an OptionSetValue does not give its numeric value, so these
-                        // cases can only match when the attribute holds a raw number or a string.
-                        // Any other value leaves Use at its default.
-                        switch (entAddr.Attributes["welnerel_use"].ToString())
+                        // An OptionSetValue is matched on its numeric value; a raw number or string
+                        // is matched on its text. Any other value leaves Use at its default.
+                        switch (entAddr.Attributes["welnerel_use"] is OptionSetValue ? ((OptionSetValue)entAddr.Attributes["welnerel_use"]).Value.ToString() : entAddr.Attributes["welnerel_use"].ToString())
                         {
                             case "421750000":
                                 address.Use = PatientAddress.AddressUse.Unspecified;
@@ -358,8 +362,8 @@ namespace DataStub.Services.MessageMaps
             if (correlatedIdEntity.Attributes.Contains("welnerel_rawvaluefrommvi") && correlatedIdEntity.Attributes["welnerel_rawvaluefrommvi"] != null)
                 usr.RawValueFromMvi = correlatedIdEntity.Attributes["welnerel_rawvaluefrommvi"].ToString();
 
-            // The raw-value flag and the user last name are both written to AssigningAuthority, so
-            // the last one present overwrites the authority mapped above.
+            // The raw-value flag is written to AssigningAuthority, so when present it overwrites
+            // the authority mapped above.
             if (correlatedIdEntity.Attributes.Contains("welnerel_userawmvivalue") && correlatedIdEntity.Attributes["welnerel_userawmvivalue"] != null)
                 usr.AssigningAuthority = correlatedIdEntity.Attributes["welnerel_userawmvivalue"].ToString();
 
@@ -372,7 +376,7 @@ namespace DataStub.Services.MessageMaps
                 usr.UserId = _userId;
 
             if (correlatedIdEntity.Attributes.Contains("welnerel_userlastname") && correlatedIdEntity.Attributes["welnerel_userlastname"] != null)
-                usr.AssigningAuthority = correlatedIdEntity.Attributes["welnerel_userlastname"].ToString();
+                usr.UserLastName = correlatedIdEntity.Attributes["welnerel_userlastname"].ToString();
 
             return usr;
         }
@@ -399,11 +403,11 @@ namespace DataStub.Services.MessageMaps
             if (nameEnt.Attributes.Contains("welnerel_nametype") && nameEnt.Attributes["welnerel_nametype"] != null)
                 newName.NameType = nameEnt.Attributes["welnerel_nametype"].ToString();
 
-            // Same rule as for address use: ToString of an OptionSetValue will not match these
-            // numeric strings, and unknown values leave Use at its default.
+            // Same rule as for address use: an OptionSetValue is matched on its numeric value,
+            // and unknown values leave Use at its default.
             if (nameEnt.Attributes.Contains("welnerel_use") && nameEnt.Attributes["welnerel_use"] != null)
             {
-                switch (nameEnt.Attributes["welnerel_use"].ToString())
+                switch (nameEnt.Attributes["welnerel_use"] is OptionSetValue ? ((OptionSetValue)nameEnt.Attributes["welnerel_use"]).Value.ToString() : nameEnt.Attributes["welnerel_use"].ToString())
                 {
                     case "421750000":
                         newName.Use = Name.NameUse.Unspecified;
