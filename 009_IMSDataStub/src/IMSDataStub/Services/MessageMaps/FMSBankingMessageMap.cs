@@ -29,8 +29,8 @@ namespace IMSDataStub.Services.MessageMaps
 
         public static VeteranBankInformationResponse BuildMessageResponse(VeteranBankInformationRequest request, CrmServiceClient crmSrv)
         {
-            // Assigned first because MapVeteranBankInformation reads _serviceProxy rather than
-            // taking the client as a parameter.
+            // Still assigned for callers that read _serviceProxy; this method itself uses crmSrv
+            // directly.
             _serviceProxy = crmSrv;
 
             VeteranBankInformationResponse _result = new VeteranBankInformationResponse();
@@ -42,7 +42,7 @@ namespace IMSDataStub.Services.MessageMaps
             query.ColumnSet = new ColumnSet(true);
             query.Attributes.AddRange("welnerel_patientidentifier");
             query.Values.AddRange(request.PatientIdentifier);
-            EntityCollection veteranInformationResults = _serviceProxy.RetrieveMultiple(query);
+            EntityCollection veteranInformationResults = crmSrv.RetrieveMultiple(query);
 
             // Only exactly one match counts as found. Zero or two or more matches fall to the else
             // branch, which reports the count.
@@ -53,13 +53,13 @@ namespace IMSDataStub.Services.MessageMaps
                 {
                     // Follows the lookup to the linked response record. The cast assumes the
                     // attribute is present and holds an EntityReference.
-                    Entity ent = _serviceProxy.Retrieve("welnerel_veteranbankinformationresponse", ((EntityReference)veteranInformationResult.Attributes["welnerel_veteranbankinformationresponse"]).Id, new ColumnSet(true));
+                    Entity ent = crmSrv.Retrieve("welnerel_veteranbankinformationresponse", ((EntityReference)veteranInformationResult.Attributes["welnerel_veteranbankinformationresponse"]).Id, new ColumnSet(true));
                     if (ent != null)
                     {
                         // This replaces _result with a freshly mapped object. OrganizationName and
                         // PatientIdentifier therefore come from the stored record, not from the
                         // request.
-                        _result = MapVeteranBankInformation(ent);
+                        _result = MapVeteranBankInformation(ent, crmSrv);
                         _result.Message = "FMS Record returned OK";
                         _result.ExceptionOccured = false;
                     }
@@ -93,6 +93,11 @@ namespace IMSDataStub.Services.MessageMaps
         /// </summary>
         public static VeteranBankInformationResponse MapVeteranBankInformation(Entity ent)
         {
+            return MapVeteranBankInformation(ent, _serviceProxy);
+        }
+
+        private static VeteranBankInformationResponse MapVeteranBankInformation(Entity ent, CrmServiceClient serviceProxy)
+        {
             VeteranBankInformationResponse _veteranBankInformation = new VeteranBankInformationResponse();
 
             if (ent.Attributes.Contains("welnerel_patientidentifier"))
@@ -108,10 +113,10 @@ namespace IMSDataStub.Services.MessageMaps
                     _veteranBankInformation.BankAccountNumber = ent.Attributes["welnerel_bankaccountnumber"].ToString();
 
             // Turns the option-set integer into its label through DataStubUtilities, using the
-            // static _serviceProxy.
+            // given client.
             if (ent.Attributes.Contains("welnerel_bankaccounttype"))
                 if (ent.Attributes["welnerel_bankaccounttype"] != null)
-                    _veteranBankInformation.BankAccountType = DataStubUtilities.getOptionSetString(((OptionSetValue)ent.Attributes["welnerel_bankaccounttype"]).Value, "welnerel_veteranbankinformationresponse", "welnerel_bankaccounttype", _serviceProxy);
+                    _veteranBankInformation.BankAccountType = DataStubUtilities.getOptionSetString(((OptionSetValue)ent.Attributes["welnerel_bankaccounttype"]).Value, "welnerel_veteranbankinformationresponse", "welnerel_bankaccounttype", serviceProxy);
             if (ent.Attributes.Contains("welnerel_message"))
                 if (ent.Attributes["welnerel_message"] != null)
                     _veteranBankInformation.Message = ent.Attributes["welnerel_message"].ToString();
