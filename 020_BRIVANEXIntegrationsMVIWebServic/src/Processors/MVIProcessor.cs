@@ -198,13 +198,13 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
                                 (response.Person[i].Address.State != null ? response.Person[i].Address.State.ToString() + " " : "") +
                                 (response.Person[i].Address.PostalCode != null ? response.Person[i].Address.PostalCode.ToString() : "");
                         }
-                        if (mviPerson[i].NameList != null)
+                        if (mviPerson[i].NameList != null && mviPerson[i].NameList.Length > 0)
                         {
                             List<Name> name;
                             int j = 0;
                             // mviMapName returns at least one entry whenever the name array has
-                            // any elements, so name[0] is safe there; an empty array gives an
-                            // empty list and name[j] throws.
+                            // any elements, so name[0] is safe here; an empty array leaves the
+                            // person without a name list.
                             name = mviMapName(mviPerson[i].NameList);
                             response.Person[i].NameList = new BRIVANEX.Integrations.MVI.Messages.Name[1];
                             response.Person[i].NameList[j] = new BRIVANEX.Integrations.MVI.Messages.Name();
@@ -299,7 +299,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
                         name.Add(nameTmp);
                     }
                 }
-                if (name.Count <= 0)
+                if (name.Count <= 0 && mviName.Length > 0)
                 {
                     BRIVANEX.Integrations.MVI.Messages.Name nameTmp = new BRIVANEX.Integrations.MVI.Messages.Name();
                     if (mviName[0].FamilyName != null)

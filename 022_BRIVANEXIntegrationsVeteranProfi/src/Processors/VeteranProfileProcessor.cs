@@ -126,9 +126,8 @@ namespace BRIVANEX.Integrations.VeteranProfile.WebService.Processors
                     response.IsCaretaker = false;
                     int i = 0;
                     int j = 0;
-                    // Only the first name entry is read; an empty NameList would throw here
-                    // because only null is checked.
-                    if (mviResponse.Person[i].NameList != null && mviResponse.Person[i].NameList[j] != null)
+                    // Only the first name entry is read; an empty NameList leaves the names unset.
+                    if (mviResponse.Person[i].NameList != null && mviResponse.Person[i].NameList.Length > j && mviResponse.Person[i].NameList[j] != null)
                     {
                         if (mviResponse.Person[i].NameList[j].NamePrefix != null) response.NamePrefix = mviResponse.Person[i].NameList[j].NamePrefix.ToString();
                         if (mviResponse.Person[i].NameList[j].GivenName != null) response.FirstName = mviResponse.Person[i].NameList[j].GivenName.ToString();
