@@ -140,8 +140,7 @@ namespace BRIVANEX.Integrations.VeteranProfile.WebService.Processors
                     // which ends in the general catch of Execute.
                     if (mviResponse.Person[i].BirthDate != null) response.DateOfBirth = DateTime.Parse(mviResponse.Person[i].BirthDate.ToString());
 
-                    // The exception flag is set only on the single-person path, so the caretaker
-                    // branch never marks an MVI failure.
+                    // The exception flag is copied on this path and on the caretaker branch.
                     response.MviExceptionOccurred = mviResponse.ExceptionOccured;
                     if (response.MviExceptionOccurred)
                     {
@@ -157,6 +156,8 @@ namespace BRIVANEX.Integrations.VeteranProfile.WebService.Processors
                     response.IsCaretaker = true;
                     response.Message = "MVI Returned no Data";
                     response.RawMviReturnMessage = "No Veteran Records were returned for the requested information.";
+                    response.MviExceptionOccurred = mviResponse.ExceptionOccured;
+                    if (response.MviExceptionOccurred) response.RawMviReturnMessage = mviResponse.Message;
 
                 }
             }
