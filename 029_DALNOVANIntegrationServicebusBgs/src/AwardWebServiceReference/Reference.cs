@@ -110,6 +110,7 @@ namespace DALNOVAN.Integration.Servicebus.Bgs.Services.AwardWebServiceReference 
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://award.services.vetsnet.vba.va.gov/", ConfigurationName="AwardWebServiceReference.AwardWebService")]
     public interface AwardWebService {
         
         [System.ServiceModel.OperationContractAttribute(Action="findStationOfJurisdiction", ReplyAction="*")]
