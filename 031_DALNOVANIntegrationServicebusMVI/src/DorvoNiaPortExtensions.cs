@@ -866,7 +866,7 @@ namespace DALNOVAN.Integration.Servicebus.MVI.Services
                         TargetMessage = mviAcknowledge.targetMessage.id.root
                     };
 
-                    foreach (var mviDetail in mviAcknowledge.acknowledgementDetail)
+                    foreach (var mviDetail in mviAcknowledge.acknowledgementDetail ?? new v3.MCCI_MT000200UV01AcknowledgementDetail[0])
                     {
                         var ackDetail = new AcknowledgementDetail()
                         {
@@ -888,7 +888,7 @@ namespace DALNOVAN.Integration.Servicebus.MVI.Services
                 {
                     Acknowledgement = acknowledge,
                     ExceptionOccured = false,
-                    Message = acknowledge.AcknowledgementDetails[0] != null ? acknowledge.AcknowledgementDetails[0].Text : string.Empty,
+                    Message = acknowledge != null && acknowledge.AcknowledgementDetails.Any() && acknowledge.AcknowledgementDetails[0] != null ? acknowledge.AcknowledgementDetails[0].Text : string.Empty,
                     RawMviExceptionMessage = string.Empty
                 };
 
