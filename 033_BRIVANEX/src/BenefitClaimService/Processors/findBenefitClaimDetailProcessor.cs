@@ -143,6 +143,10 @@ namespace BRIVANEX.BenefitClaimService.Processors
                     response.ExceptionMessage = strExceptionMessage;
                     return response;
                 }
+                finally
+                {
+                    if (_serviceProxy != null) { _serviceProxy.Dispose(); }
+                }
 
                 // progress names the last step that finished. The mapping catch adds it to the
                 // error log so that a failure can be traced to a specific field.
