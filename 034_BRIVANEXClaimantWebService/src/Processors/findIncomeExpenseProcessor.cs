@@ -159,6 +159,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                     response.ExceptionMessage = exceptionMessage;
                     return response;
                 }
+                finally
+                {
+                    if (organizationProxy != null)
+                        organizationProxy.Dispose();
+                }
 
                 progress = "Before Mapping";
 
