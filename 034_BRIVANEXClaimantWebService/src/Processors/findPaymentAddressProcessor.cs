@@ -153,6 +153,13 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (_serviceProxy != null)
+                    {
+                        _serviceProxy.Dispose();
+                    }
+                }
 
                 // This text changes only after every field is copied, so an error logged by the
                 // mapping catch always reads "Before Mapping".
