@@ -204,6 +204,11 @@ namespace BRIVANEX.DdeftWebService.Processors
                         response.ExceptionMessage = strErrorMessage;
                         return response;
                     }
+                    finally
+                    {
+                        if (xrmProxy != null)
+                            xrmProxy.Dispose();
+                    }
 
                     // From this point on, Final holds the service result. Every failure in the
                     // call block has already returned.
