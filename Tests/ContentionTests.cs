@@ -148,7 +148,7 @@ namespace Backend.Tests
 
             Assert.IsFalse(contentions.ExceptionOccured);
             Assert.IsNull(contentions.VIMTfcontBenefitClaimctnInfo);
-            Assert.IsFalse(update.ExceptionOccured);
+            Assert.IsTrue(update.ExceptionOccured);
             Assert.IsNull(update.VIMTupdateupdatedNoteInfo);
         }
 

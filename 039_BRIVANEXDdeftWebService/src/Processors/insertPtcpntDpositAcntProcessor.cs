@@ -174,10 +174,14 @@ namespace BRIVANEX.DdeftWebService.Processors
                         // The message is lower-cased for matching, and that lower-cased text is
                         // also what the caller receives as ExceptionMessage.
                         String strErrorMessage = ex.Message.ToLower();
-                        // A "no records" message counts as an empty result: the response is
-                        // returned without the exception flag and without an error log entry.
+                        // A "no records" message is flagged for the caller without an error log
+                        // entry.
                         if (strErrorMessage.Contains("no records"))
+                        {
+                            response.ExceptionOccured = true;
+                            response.ExceptionMessage = strErrorMessage;
                             return response;
+                        }
                         else if (strErrorMessage.Contains("shareexception"))
                         {
                             // Share, access-violation and "sensitive" failures are flagged for the

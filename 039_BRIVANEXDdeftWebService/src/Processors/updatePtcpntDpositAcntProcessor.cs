@@ -168,10 +168,14 @@ namespace BRIVANEX.DdeftWebService.Processors
                         // The lower-cased message is used both for matching and as the
                         // ExceptionMessage returned to the caller.
                         String strErrorMessage = ex.Message.ToLower();
-                        // A "no records" failure returns an empty response with no exception flag
-                        // and no error log entry.
+                        // A "no records" failure is flagged for the caller without an error log
+                        // entry.
                         if (strErrorMessage.Contains("no records"))
+                        {
+                            response.ExceptionOccured = true;
+                            response.ExceptionMessage = strErrorMessage;
                             return response;
+                        }
                         else if (strErrorMessage.Contains("shareexception"))
                         {
                             // Share, access-violation and "sensitive" failures are flagged but

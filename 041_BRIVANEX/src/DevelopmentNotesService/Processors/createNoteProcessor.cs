@@ -258,7 +258,9 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                     if (message.Contains("no records"))
                     {
                         // No need to rethrow as this may be caused by HP that is new for the person and they do not yet exist in CRM
-                        // We shield this from the calling system so the searches do not fail
+                        // The failure is reported in the response but is not written to the error log
+                        response.ExceptionOccured = true;
+                        response.ExceptionMessage = message;
                         return response;
                     }
 

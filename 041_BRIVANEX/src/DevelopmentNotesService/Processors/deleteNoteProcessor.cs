@@ -165,10 +165,11 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                     // Matching is done on the lowercased message, so the returned ExceptionMessage
                     // is also lowercase.
                     string internalError = ex.Message.ToLower();
-                    // A "no records" fault is treated as success: an empty response with no error
-                    // flag.
+                    // A "no records" fault is reported in the response without an error-log entry.
                     if (internalError.Contains("no records"))
                     {
+                        response.ExceptionOccured = true;
+                        response.ExceptionMessage = internalError;
                         return response;
                     }
                     // These known service faults are returned to the caller without being written

@@ -169,12 +169,13 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                         if (response == null) response = new VIMTupdateupdateNoteResponse();
                         string emsg = ex.Message.ToLower();
 
-                        // A message containing "no records" is not treated as a failure: the reply
-                        // goes back empty, with ExceptionOccured left false and nothing logged as
-                        // an error. Matching is on the lowered message text, so these substrings
-                        // must stay lower case.
+                        // A message containing "no records" is reported in the reply but nothing
+                        // is logged as an error. Matching is on the lowered message text, so these
+                        // substrings must stay lower case.
                         if (emsg.Contains("no records"))
                         {
+                            response.ExceptionOccured = true;
+                            response.ExceptionMessage = emsg;
                             return response;
                         }
                         else if (emsg.Contains("shareexception"))

@@ -375,6 +375,8 @@ namespace BRIVANEX.IntentToFileWebService.Processors
                     // return message as resonse if the record is not found for the provided criteria
                     if (message.Contains("no records"))
                     {
+                        branelorResponse.ExceptionOccured = true;
+                        branelorResponse.ExceptionMessage = message;
                         return branelorResponse;
                     }
 
