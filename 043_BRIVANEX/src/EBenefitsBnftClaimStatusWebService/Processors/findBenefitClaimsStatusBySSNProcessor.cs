@@ -213,6 +213,11 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             return response;
 
                         }
+                        finally
+                        {
+                            if (_serviceProxy != null)
+                                _serviceProxy.Dispose();
+                        }
 
                         // This value tags errors from the mapping step, so the log shows the
                         // failure happened after the service returned.
