@@ -155,7 +155,7 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Services
 			webRequest.Method = "POST";
 			// ContentLength must match the encoded byte count, not the string length, so the bytes
 			// are produced first and their length used.
-			byte[] bytes = Encoding.ASCII.GetBytes(parameters);
+			byte[] bytes = Encoding.UTF8.GetBytes(parameters);
 			webRequest.ContentLength = bytes.Length;
 			Stream os = webRequest.GetRequestStream();
 			os.Write(bytes, 0, bytes.Length);
@@ -163,11 +163,13 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Services
 
 			// GetResponse throws WebException for an HTTP error status rather than returning the
 			// error body.
-			var resp = webRequest.GetResponse();
-			var sr = new StreamReader(resp.GetResponseStream());
-			// Leading and trailing whitespace in the response body is removed before it is
-			// returned.
-			return sr.ReadToEnd().Trim();
+			using (var resp = webRequest.GetResponse())
+			using (var sr = new StreamReader(resp.GetResponseStream()))
+			{
+				// Leading and trailing whitespace in the response body is removed before it is
+				// returned.
+				return sr.ReadToEnd().Trim();
+			}
 		}
 	}
 }
