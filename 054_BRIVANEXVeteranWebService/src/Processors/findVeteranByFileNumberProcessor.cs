@@ -155,6 +155,13 @@ namespace BRIVANEX.VeteranWebService.Processors
                     ResponseFindVeteranByFileNumber.ExceptionMessage = exMessage;
                     return ResponseFindVeteranByFileNumber;
                 }
+                finally
+                {
+                    if (CrmService != null)
+                    {
+                        CrmService.Dispose();
+                    }
+                }
                 #endregion
                 #region Parsing Web Response
                 // currentStage records how far mapping got. The catch blocks append it to the
