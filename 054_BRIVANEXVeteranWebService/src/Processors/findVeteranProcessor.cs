@@ -331,6 +331,13 @@ namespace BRIVANEX.VeteranWebService.Processors
 
                         return response;
                     }
+                    finally
+                    {
+                        if (organizationProxy != null)
+                        {
+                            organizationProxy.Dispose();
+                        }
+                    }
 
                     #region Generated Mapping Code
 
