@@ -131,7 +131,7 @@ namespace DALNOVAN.Integration.Servicebus.Core {
 
     /// <summary>
     /// Maps a configuration element to an unconfigured binding of the same kind; unlisted kinds
-    /// give null.
+    /// are created from the element's binding type, or give null when it has none.
     /// </summary>
     private Binding GetBinding(IBindingConfigurationElement configurationElement) {
       if (configurationElement is CustomBindingElement) { return new CustomBinding(); }
@@ -141,8 +141,15 @@ namespace DALNOVAN.Integration.Servicebus.Core {
       if (configurationElement is NetPeerTcpBindingElement) { return new NetPeerTcpBinding(); }
       if (configurationElement is NetTcpBindingElement) { return new NetTcpBinding(); }
       if (configurationElement is WSDualHttpBindingElement) { return new WSDualHttpBinding(); }
+      if (configurationElement is WS2007HttpBindingElement) { return new WS2007HttpBinding(); }
       if (configurationElement is WSHttpBindingElement) { return new WSHttpBinding(); }
-      return configurationElement is WSFederationHttpBindingElement ? new WSFederationHttpBinding() : (Binding)null;
+      return configurationElement is WSFederationHttpBindingElement ? new WSFederationHttpBinding() : CreateStandardBinding(configurationElement);
+    }
+
+    private static Binding CreateStandardBinding(IBindingConfigurationElement configurationElement) {
+      var property = configurationElement.GetType().GetProperty("BindingElementType", BindingFlags.NonPublic | BindingFlags.Instance);
+      var bindingType = property == null ? null : property.GetValue(configurationElement, null) as Type;
+      return bindingType == null ? null : (Binding)Activator.CreateInstance(bindingType);
     }
 
     private void AddBehaviors(string behaviorConfiguration, ServiceEndpoint serviceEndpoint, ServiceModelSectionGroup group) {
