@@ -146,7 +146,19 @@ namespace DALNOVAN.Integration.Servicebus.Core {
         // Complex properties recurse and add their own DTOs to the same flat list instead of
         // nesting under this one.
         if (messageProperty.PropertyType == MessagePropertyType.Complex) {
-          value.Serialize(arrMessageClassMaps, messageClassDtos);
+          if (value == null) {
+            continue;
+          }
+          if (isList) {
+            foreach (var item in (System.Collections.IEnumerable)value) {
+              if (item != null) {
+                item.Serialize(arrMessageClassMaps, messageClassDtos);
+              }
+            }
+          }
+          else {
+            value.Serialize(arrMessageClassMaps, messageClassDtos);
+          }
         }
         else {
           if (messageClass == null) {
