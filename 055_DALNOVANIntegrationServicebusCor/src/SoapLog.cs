@@ -107,17 +107,19 @@ namespace DALNOVAN.Integration.Servicebus.Core
         public static string GetSoapLogEntry(int id)
         {
             DateLogValuePair dateTimeLogValuePair = null;
-            // This reads without the lock. The check and the fetch can race with cleanup, and
-            // cleanup may also be changing the dictionary at the same moment.
-            if (_soapLogDictionary.ContainsKey(id))
+            // This reads under the lock, so the check and the fetch cannot race with cleanup.
+            lock (Lock)
             {
-                dateTimeLogValuePair = _soapLogDictionary[id];
+                if (_soapLogDictionary.ContainsKey(id))
+                {
+                    dateTimeLogValuePair = _soapLogDictionary[id];
+                }
+
+                // An unknown id returns an empty string, never null.
+                if (dateTimeLogValuePair == null) return string.Empty;
+
+                return dateTimeLogValuePair.Log.ToString();
             }
-
-            // An unknown id returns an empty string, never null.
-            if (dateTimeLogValuePair == null) return string.Empty;
-
-            return dateTimeLogValuePair.Log.ToString();
         }
 
         public void ClearLog()
