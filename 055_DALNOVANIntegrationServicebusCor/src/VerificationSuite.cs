@@ -36,7 +36,8 @@ namespace DALNOVAN.Integration.Servicebus.Core
                 Logger.Instance.ErrorFormat(failMessage);
                 Logger.Instance.ErrorFormat(ex.Message);
                 // Rethrowing with "throw ex" resets the stack trace to this method.
-                throw ex;
+                if (throwException)
+                    throw ex;
             }
         }
 
