@@ -151,6 +151,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         response.ExceptionMessage = exceptionMessage;
                         return response;
                     }
+                    finally
+                    {
+                        if (organizationProxy != null)
+                            organizationProxy.Dispose();
+                    }
 
 
                     // progressString records the last step reached. Each field's marker is set

@@ -141,6 +141,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (organizationServiceProxy != null)
+                        organizationServiceProxy.Dispose();
+                }
 
                 #endregion
                 #region return Data

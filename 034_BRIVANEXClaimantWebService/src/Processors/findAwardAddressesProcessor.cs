@@ -179,6 +179,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         response.ExceptionMessage = exMsg;
                         return response;
                     }
+                    finally
+                    {
+                        if (organizationServiceProxy != null)
+                            organizationServiceProxy.Dispose();
+                    }
 
                     currentStatus = "Before Mapping";
 

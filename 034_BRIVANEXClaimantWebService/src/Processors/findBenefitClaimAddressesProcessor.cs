@@ -160,6 +160,11 @@ internal class findBenefitClaimAddressesProcessor
                     response.ExceptionMessage = error;
                     return response;
                 }
+                finally
+                {
+                    if (OrgServiceProxy != null)
+                        OrgServiceProxy.Dispose();
+                }
                 message = "Before Mapping";
 
                 try

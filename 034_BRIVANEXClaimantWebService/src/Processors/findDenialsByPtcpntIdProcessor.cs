@@ -140,6 +140,11 @@ internal class findDenialsByPtcpntIdProcessor
                     response.ExceptionMessage = error;
                     return response;
                 }
+                finally
+                {
+                    if (OrgServiceProxy != null)
+                        OrgServiceProxy.Dispose();
+                }
                 message = "Before Mapping";
 
                 try

@@ -158,6 +158,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                             return response;
                         }
                     }
+                    finally
+                    {
+                        if (crmOrganizationServiceProxy != null)
+                            crmOrganizationServiceProxy.Dispose();
+                    }
 
                     localAction = "Before Mapping";
                     //map wcf service response to messages namespace

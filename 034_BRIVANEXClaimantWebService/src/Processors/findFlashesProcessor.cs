@@ -153,6 +153,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                             return response;
                         }
                     }
+                    finally
+                    {
+                        if (_serviceProxy != null)
+                            _serviceProxy.Dispose();
+                    }
 
                     progress = "Before Mapping";
                     try

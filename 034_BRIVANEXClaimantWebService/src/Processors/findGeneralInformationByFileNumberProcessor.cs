@@ -154,6 +154,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                             return response;
                         }
                     }
+                    finally
+                    {
+                        if (_serviceProxy != null)
+                            _serviceProxy.Dispose();
+                    }
 
                     progress = "Before Mapping";
                     try

@@ -206,6 +206,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         response.ExceptionMessage = exmessage;
                         return response;
                     }
+                    finally
+                    {
+                        if (organizationService != null)
+                            organizationService.Dispose();
+                    }
 
                     // From here on, errors come from mapping, not from the service call. The inner
                     // catch tags them with this progress value.

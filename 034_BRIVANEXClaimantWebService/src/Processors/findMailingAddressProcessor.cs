@@ -204,6 +204,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         response.ExceptionMessage = exceptionMessage;
                         return response;
                     }
+                    finally
+                    {
+                        if (organizationProxy != null)
+                            organizationProxy.Dispose();
+                    }
 
                     progress = "Before Mapping";
 

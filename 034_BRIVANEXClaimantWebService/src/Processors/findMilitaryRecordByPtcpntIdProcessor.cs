@@ -172,6 +172,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                             return response;
                         }
                     }
+                    finally
+                    {
+                        if (orgserviceproxy != null)
+                            orgserviceproxy.Dispose();
+                    }
 
                     // Execution reaches this point only when the service call succeeded, because
                     // every branch of the catch above returns.

@@ -167,6 +167,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                     response.ExceptionMessage = error;
                     return (response);
                 }
+                finally
+                {
+                    if (organizationService != null)
+                        organizationService.Dispose();
+                }
                 #endregion//End of call Web Service - findmonthofdeath
                 // Labels the step for the error messages in both catches below, which append it
                 // after "Progess:".

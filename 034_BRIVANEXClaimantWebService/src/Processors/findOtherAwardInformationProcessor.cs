@@ -173,6 +173,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         response.ExceptionMessage = tmpresponse;
                         return response;
                     }
+                    finally
+                    {
+                        if (crmService != null)
+                            crmService.Dispose();
+                    }
 
                     // DebugSP records the last mapping step that finished. It is added to the
                     // error log entry so a failure in the mapping below can be traced to the field

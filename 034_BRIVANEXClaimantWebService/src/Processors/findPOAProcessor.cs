@@ -148,6 +148,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (_serviceProxy != null)
+                        _serviceProxy.Dispose();
+                }
 
                 // Set again only after every field copies, so the mapping catch always logs
                 // "Before Mapping".

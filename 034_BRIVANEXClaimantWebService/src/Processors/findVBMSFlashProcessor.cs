@@ -142,6 +142,11 @@ namespace BRIVANEX.ClaimantWebService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (_serviceProxy != null)
+                        _serviceProxy.Dispose();
+                }
 
                 logProgress = "Before Mapping";
                 try

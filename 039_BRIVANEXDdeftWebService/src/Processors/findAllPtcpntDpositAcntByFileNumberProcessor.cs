@@ -165,6 +165,11 @@ namespace BRIVANEX.DdeftWebService.Processors
 					response.ExceptionMessage = msg;
 					return response;
 				}
+				finally
+				{
+				    if (organizationService != null)
+				        organizationService.Dispose();
+				}
 
 				progress = "Before Mapping";
 

@@ -204,6 +204,11 @@ namespace BRIVANEX.DdeftWebService.Processors
 
 
                 }
+                finally
+                {
+                    if (organizationService != null)
+                        organizationService.Dispose();
+                }
                 #endregion
 
 

@@ -182,6 +182,11 @@ namespace BRIVANEX.DdeftWebService.Processors
 
 
                 }
+                finally
+                {
+                    if (organizationService != null)
+                        organizationService.Dispose();
+                }
                 #endregion
 
 

@@ -172,6 +172,11 @@ namespace BRIVANEX.DdeftWebService.Processors
 
 
                 }
+                finally
+                {
+                    if (organizationService != null)
+                        organizationService.Dispose();
+                }
                 #endregion
 
 

@@ -156,6 +156,11 @@ namespace BRIVANEX.DdeftWebService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (service != null)
+                        service.Dispose();
+                }
 
                 Progess = "Before Mapping";
 

@@ -166,6 +166,11 @@ namespace BRIVANEX.DdeftWebService.Processors
                         }
                         return response;
                     }
+                    finally
+                    {
+                        if (service != null)
+                            service.Dispose();
+                    }
 
                     Progess = "Before Mapping";
 

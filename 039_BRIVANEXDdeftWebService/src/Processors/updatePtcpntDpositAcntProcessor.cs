@@ -201,6 +201,11 @@ namespace BRIVANEX.DdeftWebService.Processors
                         response.ExceptionMessage = strErrorMessage;
                         return response;
                     }
+                    finally
+                    {
+                        if (xrmProxy != null)
+                            xrmProxy.Dispose();
+                    }
 
                     // Final now holds the service result, because every failure in the call block
                     // has already returned.

@@ -187,6 +187,11 @@ namespace BRIVANEX.VeteranWebService.Processors {
                         MasterResponse.ExceptionMessage = ExceptionMessage;
                         return MasterResponse;
                     }
+                    finally
+                    {
+                        if (crmServiceProxy != null)
+                            crmServiceProxy.Dispose();
+                    }
                     // From here on, any error is reported as a mapping failure tagged with the
                     // last progress marker.
                     sRunProgess = "Before Mapping";

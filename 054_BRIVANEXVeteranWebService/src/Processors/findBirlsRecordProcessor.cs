@@ -271,6 +271,11 @@ namespace BRIVANEX.VeteranWebService.Processors
                         response.ExceptionMessage = sErrMsg1;
                         return response;
                     }
+                    finally
+                    {
+                        if (proxy != null)
+                            proxy.Dispose();
+                    }
 
                     // Marks the switch from the service call to mapping, so an error logged with
                     // this value came before any field was copied.

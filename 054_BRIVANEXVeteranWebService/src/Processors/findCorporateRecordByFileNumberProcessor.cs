@@ -171,6 +171,11 @@ namespace BRIVANEX.VeteranWebService.Processors
                         return (response);
 
                     }
+                    finally
+                    {
+                        if (serviceProxy != null)
+                            serviceProxy.Dispose();
+                    }
                     pstrProgress = "Before Mapping";
                     //start mapping Response
 

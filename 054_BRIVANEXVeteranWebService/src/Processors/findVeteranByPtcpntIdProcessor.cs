@@ -167,6 +167,11 @@ namespace BRIVANEX.VeteranWebService.Processors
                             return messageResponse;
                         }
                     }
+                    finally
+                    {
+                        if (orgService != null)
+                            orgService.Dispose();
+                    }
                     #endregion
 
                     #region findVeteranByPtcpntId

@@ -164,6 +164,11 @@ namespace BRIVANEX.BenefitClaimService.Processors
                         return retVal;
                     }
                 }
+                finally
+                {
+                    if (serviceProxy != null)
+                        serviceProxy.Dispose();
+                }
 
                 // Mapping runs in its own try, so a failure while copying fields is logged with
                 // the last progress marker and returned as an error. It is never mistaken for a

@@ -127,6 +127,11 @@ namespace BRIVANEX.BenefitClaimService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (iOrgProxy != null)
+                        iOrgProxy.Dispose();
+                }
 
 
                 // sComment records how far processing got, so the error logs in both mapping and

@@ -166,6 +166,11 @@ namespace BRIVANEX.ClaimManagementService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (_organizationServiceProxy != null)
+                        _organizationServiceProxy.Dispose();
+                }
 
                 // _Progress records the last field copied. It goes into the error log so a mapping
                 // failure can be traced to the exact field.

@@ -187,6 +187,11 @@ namespace BRIVANEX.ClaimManagementService.Processors
                         response.ExceptionMessage = searchFor;
                         return response;
                     }
+                    finally
+                    {
+                        if (serviceProxy != null)
+                            serviceProxy.Dispose();
+                    }
 
 
 

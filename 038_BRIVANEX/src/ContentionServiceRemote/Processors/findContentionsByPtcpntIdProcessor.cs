@@ -149,6 +149,11 @@ namespace BRIVANEX.ContentionServiceRemote.Processors
                         return findContentionsByPtcpntIdResponse;
                     }
                 }
+                finally
+                {
+                    if (proxy != null)
+                        proxy.Dispose();
+                }
                 // From here on, Origin records the last field copied. If mapping throws, the error
                 // log then names the step the failure followed.
                 Origin = "Before Mapping";

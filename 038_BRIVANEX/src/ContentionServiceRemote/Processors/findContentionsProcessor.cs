@@ -231,6 +231,11 @@ namespace BRIVANEX.ContentionServiceRemote.Processors
 
                         return response;
                     }
+                    finally
+                    {
+                        if (organizationProxy != null)
+                            organizationProxy.Dispose();
+                    }
 
                     #region The output of service mapped to the response
                     // From here on, any exception falls through to the outer catch, which logs

@@ -297,6 +297,11 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                     return response;
                     #endregion
                 }
+                finally
+                {
+                    if (organizationProxy != null)
+                        organizationProxy.Dispose();
+                }
 
                 progress = "Before Mapping";
 

@@ -200,6 +200,11 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                     response.ExceptionMessage = internalError;
                     return response;
                 }
+                finally
+                {
+                    if (proxy != null)
+                        proxy.Dispose();
+                }
                 // Reaching this point means the call succeeded; the tag shows in the outer error
                 // log if mapping fails.
                 progress = "Before Mapping";//before your mapping

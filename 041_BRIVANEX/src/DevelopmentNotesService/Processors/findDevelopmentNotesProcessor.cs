@@ -122,6 +122,11 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                     response.ExceptionMessage = internalError;
                     return response;
                 }
+                finally
+                {
+                    if (proxy != null)
+                        proxy.Dispose();
+                }
                 // From here on a failure is caught by the outer handler, which logs the last
                 // progress value.
                 progress = "Before Mapping";//before your mapping

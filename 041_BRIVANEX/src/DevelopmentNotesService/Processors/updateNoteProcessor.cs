@@ -206,6 +206,11 @@ namespace BRIVANEX.DevelopmentNotesService.Processors
                         return response;
 
                     }
+                    finally
+                    {
+                        if (organizationProxy != null)
+                            organizationProxy.Dispose();
+                    }
                     // ProgressCheck is appended to error log entries to show how far processing
                     // got before a failure.
                     ProgressCheck = "Before Mapping";

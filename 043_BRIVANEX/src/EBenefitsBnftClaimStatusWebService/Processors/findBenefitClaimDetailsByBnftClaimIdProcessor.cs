@@ -324,6 +324,11 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                         // successful legacy result.
                         return response;
                     }
+                    finally
+                    {
+                        if (orgService != null)
+                            orgService.Dispose();
+                    }
 
 
 

@@ -192,6 +192,11 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                             }
                             return response;
                         }
+                        finally
+                        {
+                            if (orgService != null)
+                                orgService.Dispose();
+                        }
                         progress = "Before Mapping";
                         //Map the response for transport back to CRM
                         try

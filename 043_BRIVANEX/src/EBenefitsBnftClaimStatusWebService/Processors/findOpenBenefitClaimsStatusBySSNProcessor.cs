@@ -274,6 +274,11 @@ namespace BRIVANEX.EBenefitsBnftClaimStatusWebService.Processors
                         }
                         return response;
                     }
+                    finally
+                    {
+                        if (proxy != null)
+                            proxy.Dispose();
+                    }
 
                     #region Mapping To Dynamic CRM Response
 

@@ -164,6 +164,11 @@ namespace BRIVANEX.IntentToFileWebService.Processors
                             return processorResponse;
                         }
                     }
+                    finally
+                    {
+                        if (oServiceProxy != null)
+                            oServiceProxy.Dispose();
+                    }
 
                     #endregion
 

@@ -410,6 +410,11 @@ namespace BRIVANEX.IntentToFileWebService.Processors
                     return branelorResponse;
 
                 }
+                finally
+                {
+                    if (_serviceProxy != null)
+                        _serviceProxy.Dispose();
+                }
 
 
                 // location records progress so that the error logs in the catches below can say

@@ -151,6 +151,11 @@ namespace BRIVANEX.PaymentHistoryService.Processors
                     resp.ExceptionMessage = exMessage;
                     return resp;
                 }
+                finally
+                {
+                    if (serviceProxy != null)
+                        serviceProxy.Dispose();
+                }
 
                 #region Mapping
 

@@ -146,6 +146,11 @@ namespace BRIVANEX.PaymentHistoryService.Processors
                         return response;
                     }
                 }
+                finally
+                {
+                    if (organizationProxy != null)
+                        organizationProxy.Dispose();
+                }
 
                 // From here on a failure is reported with the mapping step it reached.
                 sendToProcess = "Before Mapping";

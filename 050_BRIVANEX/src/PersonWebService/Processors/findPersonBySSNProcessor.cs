@@ -147,6 +147,11 @@ namespace BRIVANEX.PersonWebService.Processors
                         response.ExceptionMessage = failureReason;
 
                         return response;
+                    }
+                    finally
+                    {
+                        if (orgProxy != null)
+                            orgProxy.Dispose();
                     }  // ***** END TIMING TRY *****
 
                     // Reached only after a successful call, so result holds the service reply.

@@ -181,6 +181,11 @@ namespace BRIVANEX.TrackedItemServiceRemote.Processors
                     response.ExceptionMessage = strError;
                     return response;
                 }
+                finally
+                {
+                    if (organizationserviceproxy != null)
+                        organizationserviceproxy.Dispose();
+                }
 
                 // From here on, any exception goes to the outer catch, which logs this progress
                 // text. That text names the last field copied before the failure.

@@ -158,6 +158,11 @@ namespace BRIVANEX.TrackedItemServiceRemote.Processors
                             return response;
                         }
                     }
+                    finally
+                    {
+                        if (crmService != null)
+                            crmService.Dispose();
+                    }
 
                     strProgress = "Before Mapping";
 
