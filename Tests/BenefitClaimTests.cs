@@ -9,7 +9,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace Backend.Tests
 {
     /// <summary>
-    /// Benefit claim (J32-J34) and claim management (J55-J56) messages sent over the bus to the Host,
+    /// Benefit claim and claim management messages sent over the bus to the Host,
     /// answered by the stand-ins of stubs/BenefitClaim and stubs/ClaimManagement; findBenefitClaim and
     /// findClaimStatus take the security header from the CRM user, the others from the request.
     /// </summary>

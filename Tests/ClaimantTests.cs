@@ -8,7 +8,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace Backend.Tests
 {
     /// <summary>
-    /// J35-J54: the claimant message types over the bus to the Host's handlers and processors and
+    /// The claimant message types over the bus to the Host's handlers and processors and
     /// through the claimant ServiceFactory to the stand-in (stubs/data/claimant.xml).
     /// </summary>
     [TestClass]

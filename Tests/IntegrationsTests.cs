@@ -15,7 +15,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace Backend.Tests
 {
     /// <summary>
-    /// J13-J25: the project's own WCF services served by the Host, and the Integrations handlers
+    /// The project's own WCF services served by the Host, and the Integrations handlers
     /// reached over the bus (their processors call the IMS data stub service, which reads the CRM
     /// stand-in's records of stubs/data/crm.integrations.xml).
     /// </summary>

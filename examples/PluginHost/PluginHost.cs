@@ -10,8 +10,8 @@ namespace Backend.Examples
 {
     /// <summary>
     /// Does the CRM host's part for the plug-ins, over the CRM stand-in's records (held in this
-    /// process, seeded from data/crm*.xml): J10, the payment pre-processing plug-in on the Update
-    /// of two claims to "Pending"; J11, the AutoNumber plug-in on the Create of a claim.
+    /// process, seeded from data/crm*.xml): the payment pre-processing plug-in on the Update
+    /// of two claims to "Pending", then the AutoNumber plug-in on the Create of a claim.
     /// </summary>
     public static class PluginHost
     {
@@ -27,14 +27,14 @@ namespace Backend.Examples
             var service = new OrganizationService();
             foreach (var claimId in new[] {new Guid("c1000000-0000-0000-0000-000000000001"), new Guid("c1000000-0000-0000-0000-000000000002")})
             {
-                Console.WriteLine("J10: Update of welnerel_claim {0} to Pending", claimId);
+                Console.WriteLine("Update of welnerel_claim {0} to Pending", claimId);
                 Execute("Update", new Entity("welnerel_claim", claimId) {["welnerel_status"] = new OptionSetValue(Pending)}, new PluginBase(), service);
                 Show(service.Retrieve("welnerel_claim", claimId, new ColumnSet(true)));
                 Show(service, "welnerel_expenselineitemmileage2", "welnerel_claimidmileage", claimId);
                 Show(service, "welnerel_btruleslog", "welnerel_claimid", claimId);
             }
 
-            Console.WriteLine("J11: Create of a welnerel_claim");
+            Console.WriteLine("Create of a welnerel_claim");
             var id = Execute("Create", new Entity("welnerel_claim") {["welnerel_name"] = "Mileage claim"}, new AutoNumber(), service);
             Show(service.Retrieve("welnerel_claim", id, new ColumnSet(true)));
             Show(service, "welravik", "branelor_entity", "welnerel_claim");
