@@ -1,7 +1,7 @@
 namespace BRIVANEX.DocumentWebService.Services.DocumentWebService {
     
     // What the document service's contract names beside DocumentServiceRemote.cs and
-    // DocumentServiceRemote.2.cs: its data types (members unread here), the manageThirdPartyLetter
+    // DocumentServiceRemoteContract.cs: its data types (members unread here), the manageThirdPartyLetter
     // messages and the channel interface.
     
     public class letterContainer { }
