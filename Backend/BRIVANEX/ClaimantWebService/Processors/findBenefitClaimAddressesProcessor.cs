@@ -91,17 +91,15 @@ internal class findBenefitClaimAddressesProcessor
                     }
                     
                     sw.Stop();
-                    // The casts assume UserId and RelatedParentId hold values. If either is empty,
-                    // the cast throws, and that exception is caught by the catch below.
-                    LogHelper.LogInfo((String)request.OrganizationName, request.LogSoap, (Guid)request.UserId,
-                        (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogInfo(request.OrganizationName, request.LogSoap, request.UserId,
+                        request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                         processKey, SoapLog.Current.Log, sw.ElapsedMilliseconds);
 
                     SoapLog.Current.Active = false;
                     SoapLog.Current.ClearLog();
 
-                    LogHelper.LogTiming((String)request.OrganizationName, request.LogTiming, (Guid)request.UserId,
-                        (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogTiming(request.OrganizationName, request.LogTiming, request.UserId,
+                        request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                         processKey, processSequence, sw.ElapsedMilliseconds);
                 }
                 catch (Exception e)
@@ -110,15 +108,15 @@ internal class findBenefitClaimAddressesProcessor
                     // call may fail before those steps run. If you change that sequence, change it
                     // in both places.
                     sw.Stop();
-                    LogHelper.LogInfo((String)request.OrganizationName, request.LogSoap, (Guid)request.UserId,
-                        (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogInfo(request.OrganizationName, request.LogSoap, request.UserId,
+                        request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                         processKey, SoapLog.Current.Log, sw.ElapsedMilliseconds);
 
                     SoapLog.Current.Active = false;
                     SoapLog.Current.ClearLog();
 
-                    LogHelper.LogTiming((String)request.OrganizationName, request.LogTiming, (Guid)request.UserId,
-                    (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogTiming(request.OrganizationName, request.LogTiming, request.UserId,
+                    request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                     processKey, processSequence, sw.ElapsedMilliseconds);
 
                     // response is always null at this point, so a fresh reply object is created

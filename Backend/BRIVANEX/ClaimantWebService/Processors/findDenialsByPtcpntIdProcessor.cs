@@ -79,29 +79,29 @@ internal class findDenialsByPtcpntIdProcessor
                     }
                     
                     sw.Stop();
-                    LogHelper.LogInfo((String)request.OrganizationName, request.LogSoap, (Guid)request.UserId,
-                        (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogInfo(request.OrganizationName, request.LogSoap, request.UserId,
+                        request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                         processKey, SoapLog.Current.Log, sw.ElapsedMilliseconds);
 
                     SoapLog.Current.Active = false;
                     SoapLog.Current.ClearLog();
 
-                    LogHelper.LogTiming((String)request.OrganizationName, request.LogTiming, (Guid)request.UserId,
-                        (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogTiming(request.OrganizationName, request.LogTiming, request.UserId,
+                        request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                         processKey, processSequence, sw.ElapsedMilliseconds);
                 }
                 catch (Exception e)
                 {
                     sw.Stop();
-                    LogHelper.LogInfo((String)request.OrganizationName, request.LogSoap, (Guid)request.UserId,
-                        (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogInfo(request.OrganizationName, request.LogSoap, request.UserId,
+                        request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                         processKey, SoapLog.Current.Log, sw.ElapsedMilliseconds);
 
                     SoapLog.Current.Active = false;
                     SoapLog.Current.ClearLog();
 
-                    LogHelper.LogTiming((String)request.OrganizationName, request.LogTiming, (Guid)request.UserId,
-                    (Guid)request.RelatedParentId, (String)request.RelatedParentEntityName, (String)request.RelatedParentFieldName,
+                    LogHelper.LogTiming(request.OrganizationName, request.LogTiming, request.UserId,
+                    request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName,
                     processKey, processSequence, sw.ElapsedMilliseconds);
 
                     if (response == null)
