@@ -298,7 +298,7 @@ namespace WELNEREL.Payment.PreProcessing
                 </fetch>";
             var FetchExpress = String.Format(Fetchstuff, ExTableName, ExClaimId, ExDateID, ExID, ExOblig , Claim.Id);
            
-            expenseRecords = (EntityCollection)localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
+            expenseRecords = localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
 
             // TotalRecordCount is filled only when the query asks for a total count, which this
             // fetch does not do. The message also says "mileage" whatever eType is.
@@ -332,7 +332,7 @@ namespace WELNEREL.Payment.PreProcessing
 
 
             
-            expenseRecords = (EntityCollection)localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
+            expenseRecords = localContext.OrganizationService.RetrieveMultiple(new FetchExpression(FetchExpress));
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace WELNEREL.Payment.PreProcessing
             // here. The conditions are identical, so the result does not change.
             query.Criteria.AddFilter(fexp);
 
-            obligation = ((EntityCollection)(localContext.OrganizationService.RetrieveMultiple(query)));
+            obligation = localContext.OrganizationService.RetrieveMultiple(query);
         }
 
         private void UpdateClaimStatus(string NewStatus)

@@ -157,7 +157,7 @@ namespace WELNEREL.Payment.PreProcessing
             }
 
             // Retrieve throws if the record does not exist, so this never returns null.
-            theRecord = (Entity)(localContext.OrganizationService.Retrieve(EntityName, RecordId, Query.ColumnSet));
+            theRecord = localContext.OrganizationService.Retrieve(EntityName, RecordId, Query.ColumnSet);
 
             return theRecord;
         }
@@ -285,7 +285,7 @@ namespace WELNEREL.Payment.PreProcessing
                 Query.ColumnSet.Columns.Add(aFieldName);
             }
 
-            theRecords = ((EntityCollection)(localContext.OrganizationService.RetrieveMultiple(Query)));
+            theRecords = localContext.OrganizationService.RetrieveMultiple(Query);
             return theRecords;
         }
 
