@@ -10,7 +10,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace Backend.Tests
 {
     /// <summary>
-    /// Contention (038), tracked items (053) and development notes (041) over the bus, answered by
+    /// Contention, tracked items and development notes over the bus, answered by
     /// the stand-ins' data (stubs/data/contention.xml, trackeditem.xml, developmentnotes.xml). Some
     /// requests take the CRM path (the security header from the CRM user), the others carry a
     /// LegacyServiceHeaderInfo.

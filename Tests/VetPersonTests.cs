@@ -8,7 +8,7 @@ using HeaderInfo = BRIVANEX.EBenefitsBnftClaimStatusWebService.Messages.HeaderIn
 namespace Backend.Tests
 {
     /// <summary>
-    /// Person (050) and veteran (054) web service messages sent over the bus to the Host, which
+    /// Person and veteran web service messages sent over the bus to the Host, which
     /// calls the stand-ins of stubs/Person and stubs/VetRecord (data in stubs/data).
     /// </summary>
     [TestClass]

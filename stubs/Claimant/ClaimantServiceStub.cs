@@ -1,4 +1,4 @@
-// Stand-in for the claimant web service (015's ClaimantService, called by 034's processors): answers from data/claimant.xml.
+// Stand-in for the claimant web service (the ClaimantService contract, called by the claimant processors): answers from data/claimant.xml.
 using System;
 using System.IO;
 using System.Linq;

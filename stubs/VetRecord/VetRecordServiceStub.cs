@@ -1,5 +1,5 @@
 // Stand-in for the remote veteran web service (VetRecordService contract): answers the find
-// operations that the 054 processors call from the veterans (BIRLS and corporate records) of
+// operations that the veteran web service processors call from the veterans (BIRLS and corporate records) of
 // stubs/data/vetrecord.xml; the operations nothing calls are not supported.
 using System;
 using System.Collections.Generic;

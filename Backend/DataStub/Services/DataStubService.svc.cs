@@ -9,7 +9,7 @@ namespace DataStub.Services
 {
     /// <summary>
     /// Answers each operation through its message map from the CRM records of the IMS
-    /// organization. PerCall, like 001's DataStubService, so crmSrv belongs to one call only.
+    /// organization. PerCall, like DataStubService.DataStubService, so crmSrv belongs to one call only.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall)]
     public class DataStubService : IDataStubService, IDisposable

@@ -1,7 +1,7 @@
 namespace BRIVANEX.VeteranWebService.Services.VetRecordService {
     using System.Xml.Serialization;
 
-    // Data types of the VetRecordService contract, with the members that the 054 processors use.
+    // Data types of the VetRecordService contract, with the members that the veteran web service processors use.
 
     [XmlType(Namespace = VetRecordServiceNamespace.Value)]
     public class veteranRecordInput {
