@@ -40,7 +40,7 @@ namespace Backend.Tests
         [TestMethod]
         public void ImsDataStubServiceAnswersItsSevenOperationsFromCrm()
         {
-            var service = ServiceFactory.GetAppealServiceReference();
+            var service = ServiceFactory.GetDataStubServiceReference();
 
             var person = service.getRetrieveOrSearchPersonResponseStubData(new DataStub.Services.RetrieveWithOrchestrationRequest {PatientIdentifier = "600043201", IdentifierType = "PI"}).Person.Single();
             Assert.AreEqual("Ann M Lee", person.FullName);

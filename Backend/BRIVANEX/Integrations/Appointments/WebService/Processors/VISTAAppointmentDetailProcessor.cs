@@ -39,7 +39,7 @@ namespace BRIVANEX.Integrations.Appointments.WebService.Processors
                 appointmentsByDateRangRequest.UserLastName = request.UserLastName;
                 
                 
-                IDataStubService dataStubServiceReference = ServiceFactory.GetAppealServiceReference();
+                IDataStubService dataStubServiceReference = ServiceFactory.GetDataStubServiceReference();
 
                 // The request fields are copied as they stand, with no null or empty checks,
                 // unlike the date-range processor.

@@ -43,7 +43,7 @@ namespace BRIVANEX.Integrations.Appointments.WebService.Processors
                 if (!string.IsNullOrEmpty(request.UserLastName)) appointmentsByDateRangRequest.UserLastName = request.UserLastName;
 
 
-                IDataStubService dataStubServiceReference = ServiceFactory.GetAppealServiceReference();
+                IDataStubService dataStubServiceReference = ServiceFactory.GetDataStubServiceReference();
 
                 VISTAVeteranAppointmentDateRangeResponse getVISTAVeteranAppointmentsDateRangeResponse = dataStubServiceReference.getVISTAVeteranAppointmentsByDateRange(appointmentsByDateRangRequest);
 

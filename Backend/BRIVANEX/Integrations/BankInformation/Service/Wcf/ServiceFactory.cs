@@ -7,12 +7,12 @@ using DALNOVAN.Integration.Servicebus.Core;
 namespace BRIVANEX.Integrations.BankInformation.Service.Wcf
 {
     /// <summary>
-    /// Client channels to the data stub service (009), endpoint "DataStubService" of the EC
+    /// Client channels to the IMS data stub service, endpoint "DataStubService" of the EC
     /// configuration file.
     /// </summary>
     public static class ServiceFactory
     {
-        public static IDataStubService GetAppealServiceReference()
+        public static IDataStubService GetDataStubServiceReference()
         {
             var channel = new CustomClientChannel<IDataStubService>("DataStubService", ConfigurationLocation.GetConfigFilePath("EC"));
             SoapLog.Current.Active = BankInformationConfiguration.Current.EnableLogging;
@@ -22,7 +22,7 @@ namespace BRIVANEX.Integrations.BankInformation.Service.Wcf
         /// <summary>
         /// Same as above, with the security header built from headerInfo.
         /// </summary>
-        public static IDataStubService GetAppealServiceReference(HeaderInfo headerInfo)
+        public static IDataStubService GetDataStubServiceReference(HeaderInfo headerInfo)
         {
             var channel = new CustomClientChannel<IDataStubService>("DataStubService", ConfigurationLocation.GetConfigFilePath("EC"));
             channel.Endpoint.AddSecurityHeader(headerInfo);

@@ -24,7 +24,7 @@ namespace BRIVANEX.Integrations.BankInformation.WebService.Processors
                 serviceRequest.UserFirstName = request.UserFirstName;
                 serviceRequest.UserId = request.UserId;
                 serviceRequest.UserLastName = request.UserLastName;
-                var webservice = ServiceFactory.GetAppealServiceReference(new HeaderInfo());
+                var webservice = ServiceFactory.GetDataStubServiceReference(new HeaderInfo());
                 var serviceResponse = webservice.getVeteranBankInformation(serviceRequest);
                 if ((object)serviceResponse != null) response = MapBankInformationResponse(serviceResponse);
                 return response;

@@ -89,7 +89,7 @@ namespace BRIVANEX.Integrations.MVI.WebService.Processors
         /// </summary>
         private bool GetMVIData(ref RetrieveOrSearchPersonResponse response, DataStub.Services.RetrieveWithOrchestrationRequest mviRequest)
         {
-            BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference.IDataStubService proxy = ServiceFactory.GetAppealServiceReference(new HeaderInfo());
+            BRIVANEX.Integrations.BankInformation.Service.DataStubServiceReference.IDataStubService proxy = ServiceFactory.GetDataStubServiceReference(new HeaderInfo());
 
             DataStub.Services.RetrieveOrSearchPersonResponse mviResponse = proxy.getRetrieveOrSearchPersonResponseStubData(mviRequest);
 

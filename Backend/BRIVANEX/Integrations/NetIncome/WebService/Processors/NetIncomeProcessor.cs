@@ -29,7 +29,7 @@ namespace BRIVANEX.Integrations.NetIncome.WebService.Processors
                 serviceRequest.UserId = request.UserId;
                 serviceRequest.UserLastName = request.UserLastName;
                 // The service reference is built per call with a fresh, unpopulated header.
-                var webservice = ServiceFactory.GetAppealServiceReference(new HeaderInfo());
+                var webservice = ServiceFactory.GetDataStubServiceReference(new HeaderInfo());
                 var serviceResponse = webservice.getVeteranNetIncomeInformation(serviceRequest);
                 // The cast to object forces a reference null check, bypassing any overloaded
                 // equality operator.
