@@ -46,6 +46,7 @@ namespace Backend.Tests
             Assert.AreEqual("Ann M Lee", person.FullName);
             Assert.AreEqual("12 Oak St Austin TX 78701", person.FullAddress);
             Assert.AreEqual("USDOD", person.CorrespondingIdList.Single().AssigningAuthority);
+            Assert.IsTrue(person.CorrespondingIdList.Single().UseRawMviValue);
             Assert.AreEqual("35000", service.getVeteranNetIncomeInformation(new DataStub.Services.VeteranNetIncomeRequest {PatientIdentifier = "600043202"}).NetIncome);
             Assert.AreEqual("0 - Veteran Bank Information Records were returned.", service.getVeteranBankInformation(new DataStub.Services.VeteranBankInformationRequest {PatientIdentifier = "600049999"}).Message);
             var march = service.getVISTAVeteranAppointmentsByDateRange(new DataStub.Services.VISTAVeteranAppointmentDateRangeRequest

@@ -230,6 +230,9 @@ namespace DataStub.Services
         public string RawValueFromMvi { get; set; }
 
         [DataMember]
+        public bool UseRawMviValue { get; set; }
+
+        [DataMember]
         public MessageProcessType FetchMessageProcessType { get; set; }
 
         [DataMember]

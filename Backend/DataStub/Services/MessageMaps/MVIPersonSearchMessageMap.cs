@@ -362,10 +362,8 @@ namespace DataStub.Services.MessageMaps
             if (correlatedIdEntity.Attributes.Contains("welnerel_rawvaluefrommvi") && correlatedIdEntity.Attributes["welnerel_rawvaluefrommvi"] != null)
                 usr.RawValueFromMvi = correlatedIdEntity.Attributes["welnerel_rawvaluefrommvi"].ToString();
 
-            // The raw-value flag is written to AssigningAuthority, so when present it overwrites
-            // the authority mapped above.
             if (correlatedIdEntity.Attributes.Contains("welnerel_userawmvivalue") && correlatedIdEntity.Attributes["welnerel_userawmvivalue"] != null)
-                usr.AssigningAuthority = correlatedIdEntity.Attributes["welnerel_userawmvivalue"].ToString();
+                usr.UseRawMviValue = Convert.ToBoolean(correlatedIdEntity.Attributes["welnerel_userawmvivalue"].ToString());
 
             if (correlatedIdEntity.Attributes.Contains("welnerel_userfirstname") && correlatedIdEntity.Attributes["welnerel_userfirstname"] != null)
                 usr.UserFirstName = correlatedIdEntity.Attributes["welnerel_userfirstname"].ToString();

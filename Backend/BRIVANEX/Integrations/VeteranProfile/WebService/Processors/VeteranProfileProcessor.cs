@@ -171,8 +171,6 @@ namespace BRIVANEX.Integrations.VeteranProfile.WebService.Processors
                 bankMapResponse(ref response, bankResponse);
             }
 
-            // Nothing in this mapping sets BankExceptionOccured, so its value comes only from the
-            // response's own default.
             if (response.BankExceptionOccured) return false;
             else return true;
 
@@ -184,6 +182,7 @@ namespace BRIVANEX.Integrations.VeteranProfile.WebService.Processors
             if (bankResponse.BankAccountNumber != null) response.MaskedBankAccountNumber = bankResponse.BankAccountNumber;
             if (bankResponse.BankRoutingNumber != null) response.BankAccountRoutingNumber = bankResponse.BankRoutingNumber;
             if (bankResponse.BankAccountType != null) response.BankAccountType = bankResponse.BankAccountType;
+            response.BankExceptionOccured = bankResponse.ExceptionOccured;
         }
 
         private bool GetIncomeData(ref LoadVeteranProfileResponse response, LoadNetIncomeRequest incomeRequest)
